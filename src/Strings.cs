@@ -114,6 +114,30 @@ namespace Lormebex.EKGPlodu
 				"tętniak przegrody międzykomorowej",
 				"anomalie niaczyń wieńcowych",
 				"inne" };
+
+			/// <summary>
+			/// Page9 ZaleceniaGroup, in box order. Bit 8 (kontrola) prints the date of
+			/// Page9.Kontrola instead of its text; bit 16 prints its text and the ZAKAZENIE
+			/// entries ticked.
+			/// </summary>
+			public static string[] ZALECENIA = new string[] {
+				"badanie kariotypu płodu",
+				"konsultacja kardiologa dziecięcego",
+				"konsultacja genetyczna",
+				"kontrola echokardiograficzna",
+				"diagnostyka w kierunku zakażeń wewnątrzmacicznych:",
+				"poród w ośrodku z kardiochirurgią dziecięcą" };
+
+			/// <summary>
+			/// Page9 ZakazeniePanel, in box order.
+			/// </summary>
+			public static string[] ZAKAZENIE = new string[] {
+				"toksoplazmoza",
+				"cytomegalia",
+				"różyczka",
+				"parwowirus B19",
+				"opryszczka",
+				"kiła" };
 		}
 	}
 }

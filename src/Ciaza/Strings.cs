@@ -52,6 +52,11 @@ namespace Lormebex.Ciaza
 			/// Page3 PepowinaPanel.
 			/// </summary>
 			public static string[] PEPOWINA = new string[] { "trójnaczyniowa", "dwunaczyniowa" };
+
+			/// <summary>
+			/// EKGPlodu Page8 IloscPlynuGroup (amniotic fluid), in radio order.
+			/// </summary>
+			public static string[] AFI = new string[] { "prawidłowa", "małowodzie", "wielowodzie", "bezwodzie" };
 		}
 
 		public class Piersi

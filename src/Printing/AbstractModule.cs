@@ -1,0 +1,62 @@
+/*
+ * A form module: the control that shows the form's pages and the data module they fill. GetData
+ * and SetData move the data between them (the form's module says how); properties set by name
+ * are kept for the module to read.
+ */
+using System;
+using System.Collections;
+using System.Windows.Forms;
+
+namespace Lormebex.Printing
+{
+	public class AbstractModule
+	{
+		protected Control control;
+		protected AbstractDataModule data;
+		private Hashtable properties = new Hashtable();
+
+		public AbstractModule()
+		{
+		}
+
+		/// <summary>
+		/// The control that shows the form (for the window that hosts it).
+		/// </summary>
+		public Control Control
+		{
+			get { return control; }
+		}
+
+		/// <summary>
+		/// The form's data module (for the window that hosts it).
+		/// </summary>
+		public AbstractDataModule Data
+		{
+			get { return data; }
+		}
+
+		public virtual void GetData()
+		{
+		}
+
+		public virtual void SetData()
+		{
+		}
+
+		public virtual void SetProperty(string propName, object val)
+		{
+			properties[propName] = val;
+		}
+
+		public object GetProperty(string propName)
+		{
+			return properties[propName];
+		}
+
+		public virtual void Dispose(bool disposing)
+		{
+			if (disposing && control != null)
+				control.Dispose();
+		}
+	}
+}
