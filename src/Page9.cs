@@ -204,50 +204,50 @@ namespace Lormebex.EKGPlodu
 			this.ToksoplazmozaCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.ToksoplazmozaCheckBox.Location = new System.Drawing.Point(0, 0);
 			this.ToksoplazmozaCheckBox.Name = "ToksoplazmozaCheckBox";
-			this.ToksoplazmozaCheckBox.Size = new System.Drawing.Size(104, 24);
+			this.ToksoplazmozaCheckBox.Size = new System.Drawing.Size(112, 24);
 			this.ToksoplazmozaCheckBox.TabIndex = 0;
 			this.ToksoplazmozaCheckBox.Text = "toksoplazmoza";
 			// 
 			// CytomegaliaCheckBox
 			// 
 			this.CytomegaliaCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.CytomegaliaCheckBox.Location = new System.Drawing.Point(104, 0);
+			this.CytomegaliaCheckBox.Location = new System.Drawing.Point(112, 0);
 			this.CytomegaliaCheckBox.Name = "CytomegaliaCheckBox";
-			this.CytomegaliaCheckBox.Size = new System.Drawing.Size(96, 24);
+			this.CytomegaliaCheckBox.Size = new System.Drawing.Size(104, 24);
 			this.CytomegaliaCheckBox.TabIndex = 1;
 			this.CytomegaliaCheckBox.Text = "cytomegalia";
 			// 
 			// RozyczkaCheckBox
 			// 
 			this.RozyczkaCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.RozyczkaCheckBox.Location = new System.Drawing.Point(200, 0);
+			this.RozyczkaCheckBox.Location = new System.Drawing.Point(216, 0);
 			this.RozyczkaCheckBox.Name = "RozyczkaCheckBox";
-			this.RozyczkaCheckBox.Size = new System.Drawing.Size(80, 24);
+			this.RozyczkaCheckBox.Size = new System.Drawing.Size(88, 24);
 			this.RozyczkaCheckBox.TabIndex = 2;
 			this.RozyczkaCheckBox.Text = "różyczka";
 			// 
 			// ParwowirusCheckBox
 			// 
 			this.ParwowirusCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ParwowirusCheckBox.Location = new System.Drawing.Point(280, 0);
+			this.ParwowirusCheckBox.Location = new System.Drawing.Point(304, 0);
 			this.ParwowirusCheckBox.Name = "ParwowirusCheckBox";
-			this.ParwowirusCheckBox.Size = new System.Drawing.Size(112, 24);
+			this.ParwowirusCheckBox.Size = new System.Drawing.Size(120, 24);
 			this.ParwowirusCheckBox.TabIndex = 3;
 			this.ParwowirusCheckBox.Text = "parwowirus B19";
 			// 
 			// OpryszczkaCheckBox
 			// 
 			this.OpryszczkaCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.OpryszczkaCheckBox.Location = new System.Drawing.Point(392, 0);
+			this.OpryszczkaCheckBox.Location = new System.Drawing.Point(424, 0);
 			this.OpryszczkaCheckBox.Name = "OpryszczkaCheckBox";
-			this.OpryszczkaCheckBox.Size = new System.Drawing.Size(88, 24);
+			this.OpryszczkaCheckBox.Size = new System.Drawing.Size(96, 24);
 			this.OpryszczkaCheckBox.TabIndex = 4;
 			this.OpryszczkaCheckBox.Text = "opryszczka";
 			// 
 			// KilaCheckBox
 			// 
 			this.KilaCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.KilaCheckBox.Location = new System.Drawing.Point(480, 0);
+			this.KilaCheckBox.Location = new System.Drawing.Point(520, 0);
 			this.KilaCheckBox.Name = "KilaCheckBox";
 			this.KilaCheckBox.Size = new System.Drawing.Size(56, 24);
 			this.KilaCheckBox.TabIndex = 5;
