@@ -8,6 +8,7 @@ using Lormebex.Ciaza ;
 using Lormebex.Common ;
 using Lormebex.Printing ;
 using Lormebex.Wykresy ;
+using Page1 = Lormebex.Ciaza.Page1;
 
 namespace Lormebex.EKGPlodu
 {
@@ -552,7 +553,7 @@ namespace Lormebex.EKGPlodu
                         
 					render.Write("Żyła główna dolna: "); 
 					render.Write("późnorozkurczowy przepływ wsteczny: ");
-					i=plody[plodidx].GetInt(PlodDataModule.PRZEPLYW_KEY);
+					i=plody[plodidx].GetInt(PlodDataModule.PRZEPLYW_WSTECZ_KEY);
 					if(i==1)
 					{
 						render.Write("brak");
@@ -748,6 +749,15 @@ namespace Lormebex.EKGPlodu
 				int numerCiazy = (int)(object)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
 				AdditionalDataToWykres(wykres,dan.ID,numerCiazy, PlodDataModule.FL_KEY,-1) ;
 
+				wykres.Druk ( ) ;
+				wykresy.Add ( wykres ) ;
+			}
+			if ( GetBool ( PI_WYKRES_KEY ) ) {
+				wykres = new PIWykres ( 0.5 , 0.25 ) ;
+				plodyList.SetWykres ( wykres , om , PlodDataModule.PEPOWINA_PI_KEY, "Płód") ;
+				DaneOsoboweDataModule dan = (DaneOsoboweDataModule)this[MainDataModule.DANE_OSOBOWE_KEY];
+				int numerCiazy = (int)(object)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
+				AdditionalDataToWykres(wykres,dan.ID,numerCiazy, PlodDataModule.PEPOWINA_PI_KEY,-1) ;
 				wykres.Druk ( ) ;
 				wykresy.Add ( wykres ) ;
 			}
