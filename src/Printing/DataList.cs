@@ -4,6 +4,8 @@
  */
 using System;
 using System.Collections;
+using System.Drawing;
+using Lormebex.Wykresy;
 
 namespace Lormebex.Printing
 {
@@ -67,6 +69,27 @@ namespace Lormebex.Printing
 		public void Clear()
 		{
 			items.Clear();
+		}
+
+		/// <summary>
+		/// Plots the items' values under valueKey on the chart, after clearing its points: item
+		/// i's value becomes point i-1 at (x, value), named label + " " + i. An empty key plots
+		/// nothing.
+		/// </summary>
+		public void SetWykres(Wykres w, double x, string valueKey, string label)
+		{
+			w.ClearPoints();
+			if (valueKey == null || valueKey.Length == 0)
+				return;
+			for (int i = 1; i <= items.Count; i++)
+			{
+				double value = this[i].GetDouble(valueKey);
+				// An empty value reads as 0 (GetDouble), and 0 is no measurement: such an item
+				// gets no point, so it is missing from the chart rather than drawn at zero height.
+				if (value == 0)
+					continue;
+				w.InsertPoint(new PointF((float)x, (float)value), label + " " + i, i - 1);
+			}
 		}
 	}
 }
