@@ -159,7 +159,7 @@ namespace Lormebex.Wykresy
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			g.SetClip(r);
 
-			float fh = Math.Max(1F, Math.Min(r.Height / 20F, r.Width / 30F));
+			float fh = Math.Max(1F, Math.Min(14F, Math.Min(r.Height / 20F, r.Width / 30F)));
 			Font font = new Font(FontFamily.GenericSansSerif, fh, FontStyle.Regular, GraphicsUnit.World);
 			Font bold = new Font(FontFamily.GenericSansSerif, fh * 1.15F, FontStyle.Bold, GraphicsUnit.World);
 			float lw = fh / 10F;
@@ -179,20 +179,33 @@ namespace Lormebex.Wykresy
 			g.DrawRectangle(ramka, f.X, f.Y, f.Width, f.Height);
 
 			// title
-			g.DrawString(tytul, bold, Brushes.Black, new RectangleF(f.X, f.Y + fh * 0.3F, f.Width, fh * 1.6F), srodek);
+			g.DrawString(tytul, bold, Brushes.Black, new RectangleF(f.X, f.Y + fh * 0.2F, f.Width, fh * 1.4F), srodek);
 
-			// plot area: room on the left for the scale, below for the scale and the axis
-			// description, on the right for the legend
-			float legendaW = f.Width * 0.24F;
-			RectangleF p = new RectangleF(f.X + fh * 3.2F, f.Y + fh * 2.4F, 0, 0);
-			p.Width = f.Right - legendaW - p.X;
+			// plot area: room above for the title and the unit, on the left for the scale, below
+			// for the scale and the axis description, on the right for the legend (as wide as
+			// its longest name, at most 40% of the chart)
+			float ms = fh * 0.45F;
+			float legendaW = 0;
+			for (int i = 0; i < points.Count + extraPoints.Count; i++)
+				if (!Pusty(i < points.Count ? points[i] : extraPoints[i - points.Count]))
+					legendaW = Math.Max(legendaW, g.MeasureString(Nazwa(i), font).Width);
+			legendaW = Math.Min(legendaW + ms * 2 + fh * 1.2F, f.Width * 0.4F);
+			RectangleF p = new RectangleF(f.X + fh * 3.2F, f.Y + fh * 3F, 0, 0);
+			p.Width = f.Right - legendaW - fh * 0.8F - p.X;
 			p.Height = f.Bottom - fh * 2.8F - p.Y;
 
-			// axes with their scales
-			for (float x = xMin; x <= xMax + xStep / 1000F; x += xStep)
+			// axes with their scales: a grid line at every step, a label where there is room
+			float odstep = g.MeasureString(Liczba(xMax) + "0", font).Width;
+			int co = 1;
+			while (co * xStep / (xMax - xMin) * p.Width < odstep)
+				co++;
+			int n = 0;
+			for (float x = xMin; x <= xMax + xStep / 1000F; x += xStep, n++)
 			{
 				float px = p.X + (x - xMin) / (xMax - xMin) * p.Width;
 				g.DrawLine(siatka, px, p.Y, px, p.Bottom);
+				if (n % co != 0)
+					continue;
 				g.DrawLine(ramka, px, p.Bottom, px, p.Bottom + fh * 0.3F);
 				g.DrawString(Liczba(x), font, Brushes.Black, px, p.Bottom + fh * 0.3F, srodek);
 			}
@@ -207,11 +220,10 @@ namespace Lormebex.Wykresy
 			g.DrawLine(ramka, p.X, p.Bottom, p.Right, p.Bottom);
 			// the units: the week below the x scale, the value's unit above the y scale
 			g.DrawString(xOpis, font, Brushes.Black, p.X + p.Width / 2, p.Bottom + fh * 1.4F, srodek);
-			g.DrawString(yOpis, font, Brushes.Black, f.X + fh * 0.2F, f.Y + fh * 1.1F);
+			g.DrawString(yOpis, font, Brushes.Black, f.X + fh * 0.2F, f.Y + fh * 1.5F);
 
 			// points, clipped to the plot area
 			g.SetClip(p, CombineMode.Intersect);
-			float ms = fh * 0.45F;
 			for (int i = 0; i < extraPoints.Count; i++)
 				if (!Pusty(extraPoints[i]))
 					Znacznik(g, -1, Miejsce((PointF)extraPoints[i], p), ms, lw);
@@ -224,26 +236,15 @@ namespace Lormebex.Wykresy
 			float lx = p.Right + fh * 0.8F;
 			float ly = p.Y;
 			RectangleF lr = new RectangleF(lx + ms * 2 + fh * 0.3F, 0, f.Right - lx - ms * 2 - fh * 0.4F, fh * 1.3F);
+			StringFormat jednaLinia = new StringFormat(StringFormatFlags.NoWrap);
 			for (int i = 0; i < points.Count + extraPoints.Count && ly + fh < f.Bottom; i++)
 			{
-				string name;
-				if (Pusty(i < points.Count ? points[i] : extraPoints[i - points.Count]))
+				bool extra = i >= points.Count;
+				if (Pusty(extra ? extraPoints[i - points.Count] : points[i]))
 					continue;
-				if (i < points.Count)
-				{
-					Znacznik(g, i, new PointF(lx + ms, ly + fh * 0.6F), ms, lw);
-					name = (string)pointsNames[i];
-					if (name == null || name.Length == 0)
-						name = "badanie";
-				}
-				else
-				{
-					Znacznik(g, -1, new PointF(lx + ms, ly + fh * 0.6F), ms, lw);
-					int e = i - points.Count;
-					name = e < extraPointsNames.Count ? (string)extraPointsNames[e] : "";
-				}
+				Znacznik(g, extra ? -1 : i, new PointF(lx + ms, ly + fh * 0.6F), ms, lw);
 				lr.Y = ly;
-				g.DrawString(name, font, Brushes.Black, lr);
+				g.DrawString(Nazwa(i), font, Brushes.Black, lr, jednaLinia);
 				ly += fh * 1.3F;
 			}
 
@@ -252,6 +253,23 @@ namespace Lormebex.Wykresy
 			ramka.Dispose();
 			siatka.Dispose();
 			g.Restore(state);
+		}
+
+		/// <summary>
+		/// The legend's name of point i, counting the extra points after the points.
+		/// </summary>
+		private string Nazwa(int i)
+		{
+			string name = "";
+			if (i < points.Count)
+			{
+				name = (string)pointsNames[i];
+				if (name == null || name.Length == 0)
+					name = "badanie";
+			}
+			else if (i - points.Count < extraPointsNames.Count)
+				name = (string)extraPointsNames[i - points.Count];
+			return name;
 		}
 
 		/// <summary>
