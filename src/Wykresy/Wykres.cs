@@ -157,7 +157,8 @@ namespace Lormebex.Wykresy
 		{
 			GraphicsState state = g.Save();
 			g.SmoothingMode = SmoothingMode.AntiAlias;
-			g.SetClip(r);
+			g.SetClip(r, CombineMode.Intersect);
+			Region wR = g.Clip;
 
 			float fh = Math.Max(1F, Math.Min(14F, Math.Min(r.Height / 20F, r.Width / 30F)));
 			Font font = new Font(FontFamily.GenericSansSerif, fh, FontStyle.Regular, GraphicsUnit.World);
@@ -230,7 +231,7 @@ namespace Lormebex.Wykresy
 			for (int i = 0; i < points.Count; i++)
 				if (!Pusty(points[i]))
 					Znacznik(g, i, Miejsce((PointF)points[i], p), ms, lw);
-			g.SetClip(r);
+			g.Clip = wR;
 
 			// legend: a marker and a name for each point, then for each extra point
 			float lx = p.Right + fh * 0.8F;
@@ -252,6 +253,7 @@ namespace Lormebex.Wykresy
 			bold.Dispose();
 			ramka.Dispose();
 			siatka.Dispose();
+			wR.Dispose();
 			g.Restore(state);
 		}
 
