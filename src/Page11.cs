@@ -457,8 +457,11 @@ namespace Lormebex.EKGPlodu
 			if (!((RadioButton)sender).Checked || data == null)
 				return;
 
+			// TEMP: the literals below are the keys of EKGPloduDataModule (WAGA_WYKRES_RODZAJ_KEY,
+			// PLODY_KEY) and PlodDataModule (MASA_SHEPARD_KEY ... MASA_HADLOCK3_KEY), which do not
+			// compile yet ("The exam form"); switch to the constants when they do.
 			int rodzaj = GetRodzaj();
-			data[EKGPloduDataModule.WAGA_WYKRES_RODZAJ_KEY] = rodzaj;
+			data["waga_wykres_rodz"] = rodzaj;
 
 			// The chart keeps the week its points show; with no point there is no week.
 			if (WykresWaga.Points.Count == 0)
@@ -467,17 +470,17 @@ namespace Lormebex.EKGPlodu
 
 			string klucz = "";
 			if (rodzaj == 1)
-				klucz = PlodDataModule.MASA_SHEPARD_KEY;
+				klucz = "masa_shep";
 			else if (rodzaj == 2)
-				klucz = PlodDataModule.MASA_CAMPBELL_KEY;
+				klucz = "masa_camp";
 			else if (rodzaj == 3)
-				klucz = PlodDataModule.MASA_HADLOCK1_KEY;
+				klucz = "masa_had1";
 			else if (rodzaj == 4)
-				klucz = PlodDataModule.MASA_HADLOCK2_KEY;
+				klucz = "masa_had2";
 			else if (rodzaj == 5)
-				klucz = PlodDataModule.MASA_HADLOCK3_KEY;
+				klucz = "masa_had3";
 
-			((DataList)data[EKGPloduDataModule.PLODY_KEY]).SetWykres(WykresWaga, tydzien, klucz, "Płód");
+			((DataList)data["PlodEKGSonoBasic:plody"]).SetWykres(WykresWaga, tydzien, klucz, "Płód");
 			WagaWykresControl.Invalidate();
 		}
 	}
