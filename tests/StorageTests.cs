@@ -8,14 +8,23 @@ using Lormebex.EKGPlodu;
 using Lormebex.Printing;
 using Xunit;
 
-public class StorageTests
+public class StorageTests : IDisposable
 {
 	// The maturity list key of EKGPloduDataModule (DOJRZALOSC_KEY).
 	const string LIST = "DojrzaloscLozyskaEKGSonoBasic:dojrz";
 
-	static void FreshFile()
+	string file;
+
+	void FreshFile()
 	{
-		DataManager.DatabasePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+		file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+		DataManager.DatabasePath = file;
+	}
+
+	public void Dispose()
+	{
+		if (file != null)
+			File.Delete(file);
 	}
 
 	static CiazaDataModule Exam(DaneOsoboweDataModule patient, int nr, DateTime om, DateTime date, double bpd1, double bpd2)

@@ -115,7 +115,7 @@ namespace Lormebex.Common
 			// 
 			this.labelDataBadania.Location = new System.Drawing.Point(16, 100);
 			this.labelDataBadania.Name = "labelDataBadania";
-			this.labelDataBadania.Size = new System.Drawing.Size(96, 20);
+			this.labelDataBadania.Size = new System.Drawing.Size(136, 20);
 			this.labelDataBadania.TabIndex = 1;
 			this.labelDataBadania.Text = "Data badania:";
 			this.labelDataBadania.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -123,7 +123,7 @@ namespace Lormebex.Common
 			// DataBadania
 			// 
 			this.DataBadania.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-			this.DataBadania.Location = new System.Drawing.Point(112, 100);
+			this.DataBadania.Location = new System.Drawing.Point(152, 100);
 			this.DataBadania.Name = "DataBadania";
 			this.DataBadania.Size = new System.Drawing.Size(120, 20);
 			this.DataBadania.TabIndex = 2;
@@ -132,17 +132,17 @@ namespace Lormebex.Common
 			// 
 			this.labelLekarzKierujacy.Location = new System.Drawing.Point(16, 128);
 			this.labelLekarzKierujacy.Name = "labelLekarzKierujacy";
-			this.labelLekarzKierujacy.Size = new System.Drawing.Size(96, 20);
+			this.labelLekarzKierujacy.Size = new System.Drawing.Size(136, 20);
 			this.labelLekarzKierujacy.TabIndex = 3;
 			this.labelLekarzKierujacy.Text = "Lekarz kierujący:";
 			this.labelLekarzKierujacy.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// LekarzKierujacy
 			// 
-			this.LekarzKierujacy.Location = new System.Drawing.Point(112, 128);
+			this.LekarzKierujacy.Location = new System.Drawing.Point(152, 128);
 			this.LekarzKierujacy.MaxLength = 200;
 			this.LekarzKierujacy.Name = "LekarzKierujacy";
-			this.LekarzKierujacy.Size = new System.Drawing.Size(360, 20);
+			this.LekarzKierujacy.Size = new System.Drawing.Size(336, 20);
 			this.LekarzKierujacy.TabIndex = 4;
 			this.LekarzKierujacy.Text = "";
 			// 
