@@ -9,6 +9,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Lormebex.Common;
 
 namespace Lormebex.EKGPlodu
 {
@@ -46,9 +47,7 @@ namespace Lormebex.EKGPlodu
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 
-			// TEMP: Lormebex.Common.User comes with "Exam data and storage"; until it lands the
-			// combo starts empty. Then:
-			// BadanieWykonalCombo.Items.Add(Lormebex.Common.User.Current.Podpis);
+			BadanieWykonalCombo.Items.Add(User.Current.Podpis);
 		}
 
 		/// <summary> 

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Lormebex.Common;
 
 namespace Lormebex.EKGPlodu
 {
@@ -129,9 +130,7 @@ namespace Lormebex.EKGPlodu
 		/// </summary>
 		public void button1_Click(object sender, System.EventArgs e)
 		{
-			// TEMP: Lormebex.Common.ImageSupport comes with "Exam data and storage"; until it
-			// lands nothing is written. Then:
-			// pictureBox1.Image.Save(Lormebex.Common.ImageSupport.GetImagesTempPath() + "\\_serce_.jpg", ImageFormat.Jpeg);
+			pictureBox1.Image.Save(ImageSupport.GetImagesTempPath() + "\\_serce_.jpg", ImageFormat.Jpeg);
 		}
 	}
 }
