@@ -9,7 +9,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Lormebex.Common;
-using CiazaBase;
 
 namespace Lormebex.EKGPlodu
 {
