@@ -3,6 +3,7 @@
  * item and, where AllowAddrRemove, add or remove one (never more than UpBorder, never fewer than
  * one). Moving first stores the page into the current item, then shows the new one. Every change
  * goes round the NextSelector ring, so all the linked pages show the same item.
+ * The buttons are bordered labels: Mono draws no text on a Button only 16 pixels high.
  */
 using System;
 using System.Drawing;
@@ -14,10 +15,10 @@ namespace Lormebex.Common
 	public class ItemSelector : System.Windows.Forms.UserControl
 	{
 		private System.Windows.Forms.Label ItemLabel;
-		private System.Windows.Forms.Button PrevButton;
-		private System.Windows.Forms.Button NextButton;
-		private System.Windows.Forms.Button AddButton;
-		private System.Windows.Forms.Button RemoveButton;
+		private System.Windows.Forms.Label PrevButton;
+		private System.Windows.Forms.Label NextButton;
+		private System.Windows.Forms.Label AddButton;
+		private System.Windows.Forms.Label RemoveButton;
 
 		private ItemSelector nextSelector;
 		private Control childControl;
@@ -40,18 +41,20 @@ namespace Lormebex.Common
 		private void InitializeComponent()
 		{
 			this.ItemLabel = new System.Windows.Forms.Label();
-			this.PrevButton = new System.Windows.Forms.Button();
-			this.NextButton = new System.Windows.Forms.Button();
-			this.AddButton = new System.Windows.Forms.Button();
-			this.RemoveButton = new System.Windows.Forms.Button();
+			this.PrevButton = new System.Windows.Forms.Label();
+			this.NextButton = new System.Windows.Forms.Label();
+			this.AddButton = new System.Windows.Forms.Label();
+			this.RemoveButton = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// PrevButton
 			// 
-			this.PrevButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.PrevButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.PrevButton.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.PrevButton.Location = new System.Drawing.Point(0, 0);
 			this.PrevButton.Name = "PrevButton";
 			this.PrevButton.Size = new System.Drawing.Size(20, 16);
+			this.PrevButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.PrevButton.TabIndex = 0;
 			this.PrevButton.Text = "<";
 			this.PrevButton.Click += new System.EventHandler(this.PrevButton_Click);
@@ -66,20 +69,24 @@ namespace Lormebex.Common
 			// 
 			// NextButton
 			// 
-			this.NextButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.NextButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.NextButton.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.NextButton.Location = new System.Drawing.Point(104, 0);
 			this.NextButton.Name = "NextButton";
 			this.NextButton.Size = new System.Drawing.Size(20, 16);
+			this.NextButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.NextButton.TabIndex = 2;
 			this.NextButton.Text = ">";
 			this.NextButton.Click += new System.EventHandler(this.NextButton_Click);
 			// 
 			// AddButton
 			// 
-			this.AddButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.AddButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.AddButton.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.AddButton.Location = new System.Drawing.Point(128, 0);
 			this.AddButton.Name = "AddButton";
 			this.AddButton.Size = new System.Drawing.Size(36, 16);
+			this.AddButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.AddButton.TabIndex = 3;
 			this.AddButton.Text = "dodaj";
 			this.AddButton.Visible = false;
@@ -87,10 +94,12 @@ namespace Lormebex.Common
 			// 
 			// RemoveButton
 			// 
-			this.RemoveButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.RemoveButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.RemoveButton.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.RemoveButton.Location = new System.Drawing.Point(166, 0);
 			this.RemoveButton.Name = "RemoveButton";
 			this.RemoveButton.Size = new System.Drawing.Size(40, 16);
+			this.RemoveButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.RemoveButton.TabIndex = 4;
 			this.RemoveButton.Text = "usuń";
 			this.RemoveButton.Visible = false;
