@@ -76,6 +76,28 @@ namespace Lormebex.EKGPlodu
 				"01.01.01", "Tetralogia Fallota" });
 
 			/// <summary>
+			/// Page4 ASPGroup in bit order: miarowa (1) and niemiarowa (2), which the report writes
+			/// with their own text boxes, then the other rhythm boxes.
+			/// </summary>
+			public static string[] LK_ASP = new string[] {
+				"miarowa",
+				"niemiarowa",
+				"bradykardia",
+				"tachykardia",
+				"skurcze dodatkowe nadkomorowe",
+				"skurcze dodatkowe komorowe" };
+
+			/// <summary>
+			/// Page4 KurczliwoscPanel (5, inna, prints its own text).
+			/// </summary>
+			public static string[] KURCZLIWOSC = new string[] {
+				"prawidłowa",
+				"obniżona",
+				"znacznie obniżona",
+				"wzmożona",
+				"inna" };
+
+			/// <summary>
 			/// Page7 DiagnozaGroup and WadaPanel: the normal heart (1), then wada serca,
 			/// kardiomiopatia, anatomia, zaburzenia (2-5).
 			/// </summary>

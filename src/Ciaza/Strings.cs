@@ -56,6 +56,58 @@ namespace Lormebex.Ciaza
 
 		public class Piersi
 		{
+			// Huhta cardiovascular profile score, Page6's items in the order PlodDataModule passes
+			// them to getTrio; entry 0 of each is the normal (2 points) finding.
+
+			/// <summary>
+			/// Heart size: radioButton1, 2, 3, 32.
+			/// </summary>
+			public static string[] HUHTA1 = new string[] {
+				"HA/CA > 0,20 i <= 0,35",
+				"HA/CA 0,35-0,50",
+				"HA/CA > 0,50",
+				"HA/CA < 0,20" };
+
+			/// <summary>
+			/// Venous Doppler: radioButton7, 8, 9.
+			/// </summary>
+			public static string[] HUHTA2 = new string[] {
+				"prawidłowy przepływ w żyle pępowinowej i przewodzie żylnym",
+				"odwrócona fala a w przewodzie żylnym",
+				"pulsacja w żyle pępowinowej" };
+
+			/// <summary>
+			/// Cardiac function: radioButton4, 5, 31, 30, checkBox1, 2, 3, radioButton29, 28, 6.
+			/// </summary>
+			public static string[] HUHTA3 = new string[] {
+				"prawidłowe zastawki trójdzielna i mitralna",
+				"frakcja skracania prawej komory > 0,28",
+				"frakcja skracania lewej komory > 0,28",
+				"dwufazowe napełnianie",
+				"holosystoliczna niedomykalność trójdzielna",
+				"holosystoliczna niedomykalność mitralna",
+				"dP/dt niedomykalności trójdzielnej < 400 mmHg/s",
+				"frakcja skracania prawej komory < 0,28",
+				"frakcja skracania lewej komory < 0,28",
+				"jednofazowe napełnianie" };
+
+			/// <summary>
+			/// Arterial Doppler (umbilical artery): radioButton10, 11, 12.
+			/// </summary>
+			public static string[] HUHTA4 = new string[] {
+				"prawidłowy przepływ w tętnicy pępowinowej",
+				"brak przepływu końcoworozkurczowego w tętnicy pępowinowej",
+				"odwrócony przepływ końcoworozkurczowy w tętnicy pępowinowej" };
+
+			/// <summary>
+			/// Hydrops: radioButton14, 16, 26, 27, 18.
+			/// </summary>
+			public static string[] HUHTA5 = new string[] {
+				"brak obrzęku płodu",
+				"wodobrzusze",
+				"płyn w opłucnej",
+				"płyn w osierdziu",
+				"obrzęk skóry" };
 		}
 	}
 }
