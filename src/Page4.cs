@@ -304,18 +304,18 @@ namespace Lormebex.EKGPlodu
 			// NadkomoroweCheckBox
 			// 
 			this.NadkomoroweCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.NadkomoroweCheckBox.Location = new System.Drawing.Point(208, 42);
+			this.NadkomoroweCheckBox.Location = new System.Drawing.Point(212, 42);
 			this.NadkomoroweCheckBox.Name = "NadkomoroweCheckBox";
-			this.NadkomoroweCheckBox.Size = new System.Drawing.Size(200, 24);
+			this.NadkomoroweCheckBox.Size = new System.Drawing.Size(220, 24);
 			this.NadkomoroweCheckBox.TabIndex = 6;
 			this.NadkomoroweCheckBox.Text = "skurcze dodatkowe nadkomorowe";
 			// 
 			// KomoroweCheckBox
 			// 
 			this.KomoroweCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.KomoroweCheckBox.Location = new System.Drawing.Point(412, 42);
+			this.KomoroweCheckBox.Location = new System.Drawing.Point(436, 42);
 			this.KomoroweCheckBox.Name = "KomoroweCheckBox";
-			this.KomoroweCheckBox.Size = new System.Drawing.Size(200, 24);
+			this.KomoroweCheckBox.Size = new System.Drawing.Size(184, 24);
 			this.KomoroweCheckBox.TabIndex = 7;
 			this.KomoroweCheckBox.Text = "skurcze dodatkowe komorowe";
 			// 
@@ -351,7 +351,7 @@ namespace Lormebex.EKGPlodu
 			this.KurczliwoscPanel.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.KurczliwoscPanel.Location = new System.Drawing.Point(8, 164);
 			this.KurczliwoscPanel.Name = "KurczliwoscPanel";
-			this.KurczliwoscPanel.Size = new System.Drawing.Size(624, 24);
+			this.KurczliwoscPanel.Size = new System.Drawing.Size(624, 48);
 			this.KurczliwoscPanel.TabIndex = 7;
 			// 
 			// label4
@@ -370,7 +370,7 @@ namespace Lormebex.EKGPlodu
 			this.PrawidlowaKurczliwoscRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.PrawidlowaKurczliwoscRadio.Location = new System.Drawing.Point(80, 0);
 			this.PrawidlowaKurczliwoscRadio.Name = "PrawidlowaKurczliwoscRadio";
-			this.PrawidlowaKurczliwoscRadio.Size = new System.Drawing.Size(80, 24);
+			this.PrawidlowaKurczliwoscRadio.Size = new System.Drawing.Size(96, 24);
 			this.PrawidlowaKurczliwoscRadio.TabIndex = 1;
 			this.PrawidlowaKurczliwoscRadio.TabStop = true;
 			this.PrawidlowaKurczliwoscRadio.Text = "prawidłowa";
@@ -378,36 +378,36 @@ namespace Lormebex.EKGPlodu
 			// ObnizonaKurczliwoscRadio
 			// 
 			this.ObnizonaKurczliwoscRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ObnizonaKurczliwoscRadio.Location = new System.Drawing.Point(164, 0);
+			this.ObnizonaKurczliwoscRadio.Location = new System.Drawing.Point(180, 0);
 			this.ObnizonaKurczliwoscRadio.Name = "ObnizonaKurczliwoscRadio";
-			this.ObnizonaKurczliwoscRadio.Size = new System.Drawing.Size(72, 24);
+			this.ObnizonaKurczliwoscRadio.Size = new System.Drawing.Size(88, 24);
 			this.ObnizonaKurczliwoscRadio.TabIndex = 2;
 			this.ObnizonaKurczliwoscRadio.Text = "obniżona";
 			// 
 			// ZnacznieObnizonaKurczliwoscRadio
 			// 
 			this.ZnacznieObnizonaKurczliwoscRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ZnacznieObnizonaKurczliwoscRadio.Location = new System.Drawing.Point(240, 0);
+			this.ZnacznieObnizonaKurczliwoscRadio.Location = new System.Drawing.Point(272, 0);
 			this.ZnacznieObnizonaKurczliwoscRadio.Name = "ZnacznieObnizonaKurczliwoscRadio";
-			this.ZnacznieObnizonaKurczliwoscRadio.Size = new System.Drawing.Size(116, 24);
+			this.ZnacznieObnizonaKurczliwoscRadio.Size = new System.Drawing.Size(140, 24);
 			this.ZnacznieObnizonaKurczliwoscRadio.TabIndex = 3;
 			this.ZnacznieObnizonaKurczliwoscRadio.Text = "znacznie obniżona";
 			// 
 			// WzmozonaKurczliwoscRadio
 			// 
 			this.WzmozonaKurczliwoscRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.WzmozonaKurczliwoscRadio.Location = new System.Drawing.Point(360, 0);
+			this.WzmozonaKurczliwoscRadio.Location = new System.Drawing.Point(416, 0);
 			this.WzmozonaKurczliwoscRadio.Name = "WzmozonaKurczliwoscRadio";
-			this.WzmozonaKurczliwoscRadio.Size = new System.Drawing.Size(76, 24);
+			this.WzmozonaKurczliwoscRadio.Size = new System.Drawing.Size(96, 24);
 			this.WzmozonaKurczliwoscRadio.TabIndex = 4;
 			this.WzmozonaKurczliwoscRadio.Text = "wzmożona";
 			// 
 			// InnaKurczliwoscRadio
 			// 
 			this.InnaKurczliwoscRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.InnaKurczliwoscRadio.Location = new System.Drawing.Point(440, 0);
+			this.InnaKurczliwoscRadio.Location = new System.Drawing.Point(80, 24);
 			this.InnaKurczliwoscRadio.Name = "InnaKurczliwoscRadio";
-			this.InnaKurczliwoscRadio.Size = new System.Drawing.Size(52, 24);
+			this.InnaKurczliwoscRadio.Size = new System.Drawing.Size(56, 24);
 			this.InnaKurczliwoscRadio.TabIndex = 5;
 			this.InnaKurczliwoscRadio.Text = "inna";
 			this.InnaKurczliwoscRadio.CheckedChanged += new System.EventHandler(this.InnaKurczliwoscRadio_CheckedChanged);
@@ -415,10 +415,10 @@ namespace Lormebex.EKGPlodu
 			// InnaKurczliwosc
 			// 
 			this.InnaKurczliwosc.Enabled = false;
-			this.InnaKurczliwosc.Location = new System.Drawing.Point(496, 2);
+			this.InnaKurczliwosc.Location = new System.Drawing.Point(140, 26);
 			this.InnaKurczliwosc.MaxLength = 1000;
 			this.InnaKurczliwosc.Name = "InnaKurczliwosc";
-			this.InnaKurczliwosc.Size = new System.Drawing.Size(128, 20);
+			this.InnaKurczliwosc.Size = new System.Drawing.Size(484, 20);
 			this.InnaKurczliwosc.TabIndex = 6;
 			this.InnaKurczliwosc.Text = "";
 			// 
@@ -430,7 +430,7 @@ namespace Lormebex.EKGPlodu
 			this.OsierdziePanel.Controls.Add(this.Osierdzie);
 			this.OsierdziePanel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.OsierdziePanel.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.OsierdziePanel.Location = new System.Drawing.Point(8, 192);
+			this.OsierdziePanel.Location = new System.Drawing.Point(8, 216);
 			this.OsierdziePanel.Name = "OsierdziePanel";
 			this.OsierdziePanel.Size = new System.Drawing.Size(624, 24);
 			this.OsierdziePanel.TabIndex = 8;
@@ -484,7 +484,7 @@ namespace Lormebex.EKGPlodu
 			this.OplucnaPanel.Controls.Add(this.Oplucna);
 			this.OplucnaPanel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.OplucnaPanel.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.OplucnaPanel.Location = new System.Drawing.Point(8, 220);
+			this.OplucnaPanel.Location = new System.Drawing.Point(8, 244);
 			this.OplucnaPanel.Name = "OplucnaPanel";
 			this.OplucnaPanel.Size = new System.Drawing.Size(624, 24);
 			this.OplucnaPanel.TabIndex = 9;
@@ -533,7 +533,7 @@ namespace Lormebex.EKGPlodu
 			// label7
 			// 
 			this.label7.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label7.Location = new System.Drawing.Point(8, 248);
+			this.label7.Location = new System.Drawing.Point(8, 272);
 			this.label7.Name = "label7";
 			this.label7.Size = new System.Drawing.Size(156, 20);
 			this.label7.TabIndex = 10;
@@ -542,7 +542,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			// PolozenieSerca
 			// 
-			this.PolozenieSerca.Location = new System.Drawing.Point(168, 248);
+			this.PolozenieSerca.Location = new System.Drawing.Point(168, 272);
 			this.PolozenieSerca.MaxLength = 1000;
 			this.PolozenieSerca.Name = "PolozenieSerca";
 			this.PolozenieSerca.Size = new System.Drawing.Size(464, 20);
@@ -552,7 +552,7 @@ namespace Lormebex.EKGPlodu
 			// label8
 			// 
 			this.label8.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label8.Location = new System.Drawing.Point(8, 276);
+			this.label8.Location = new System.Drawing.Point(8, 300);
 			this.label8.Name = "label8";
 			this.label8.Size = new System.Drawing.Size(28, 20);
 			this.label8.TabIndex = 12;
@@ -565,7 +565,7 @@ namespace Lormebex.EKGPlodu
 			this.HA.BackColor = System.Drawing.SystemColors.Window;
 			this.HA.DefaultBgColor = System.Drawing.SystemColors.Window;
 			this.HA.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.HA.Location = new System.Drawing.Point(40, 276);
+			this.HA.Location = new System.Drawing.Point(40, 300);
 			this.HA.MaxLength = 20;
 			this.HA.Name = "HA";
 			this.HA.Size = new System.Drawing.Size(56, 20);
@@ -575,7 +575,7 @@ namespace Lormebex.EKGPlodu
 			// label9
 			// 
 			this.label9.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label9.Location = new System.Drawing.Point(100, 276);
+			this.label9.Location = new System.Drawing.Point(100, 300);
 			this.label9.Name = "label9";
 			this.label9.Size = new System.Drawing.Size(32, 20);
 			this.label9.TabIndex = 14;
@@ -585,7 +585,7 @@ namespace Lormebex.EKGPlodu
 			// label10
 			// 
 			this.label10.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label10.Location = new System.Drawing.Point(140, 276);
+			this.label10.Location = new System.Drawing.Point(140, 300);
 			this.label10.Name = "label10";
 			this.label10.Size = new System.Drawing.Size(28, 20);
 			this.label10.TabIndex = 15;
@@ -598,7 +598,7 @@ namespace Lormebex.EKGPlodu
 			this.CA.BackColor = System.Drawing.SystemColors.Window;
 			this.CA.DefaultBgColor = System.Drawing.SystemColors.Window;
 			this.CA.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.CA.Location = new System.Drawing.Point(172, 276);
+			this.CA.Location = new System.Drawing.Point(172, 300);
 			this.CA.MaxLength = 20;
 			this.CA.Name = "CA";
 			this.CA.Size = new System.Drawing.Size(56, 20);
@@ -608,7 +608,7 @@ namespace Lormebex.EKGPlodu
 			// label11
 			// 
 			this.label11.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label11.Location = new System.Drawing.Point(232, 276);
+			this.label11.Location = new System.Drawing.Point(232, 300);
 			this.label11.Name = "label11";
 			this.label11.Size = new System.Drawing.Size(32, 20);
 			this.label11.TabIndex = 17;
@@ -618,7 +618,7 @@ namespace Lormebex.EKGPlodu
 			// label12
 			// 
 			this.label12.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label12.Location = new System.Drawing.Point(272, 276);
+			this.label12.Location = new System.Drawing.Point(272, 300);
 			this.label12.Name = "label12";
 			this.label12.Size = new System.Drawing.Size(48, 20);
 			this.label12.TabIndex = 18;
@@ -627,7 +627,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			// HACA
 			// 
-			this.HACA.Location = new System.Drawing.Point(324, 276);
+			this.HACA.Location = new System.Drawing.Point(324, 300);
 			this.HACA.MaxLength = 1000;
 			this.HACA.Name = "HACA";
 			this.HACA.Size = new System.Drawing.Size(64, 20);
@@ -642,7 +642,7 @@ namespace Lormebex.EKGPlodu
 			this.HAPanel.Controls.Add(this.NieprawidlowyHA);
 			this.HAPanel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.HAPanel.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.HAPanel.Location = new System.Drawing.Point(8, 304);
+			this.HAPanel.Location = new System.Drawing.Point(8, 328);
 			this.HAPanel.Name = "HAPanel";
 			this.HAPanel.Size = new System.Drawing.Size(624, 24);
 			this.HAPanel.TabIndex = 20;
@@ -691,7 +691,7 @@ namespace Lormebex.EKGPlodu
 			// label14
 			// 
 			this.label14.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label14.Location = new System.Drawing.Point(8, 336);
+			this.label14.Location = new System.Drawing.Point(8, 360);
 			this.label14.Name = "label14";
 			this.label14.Size = new System.Drawing.Size(176, 20);
 			this.label14.TabIndex = 21;
@@ -704,7 +704,7 @@ namespace Lormebex.EKGPlodu
 			this.TEILa.BackColor = System.Drawing.SystemColors.Window;
 			this.TEILa.DefaultBgColor = System.Drawing.SystemColors.Window;
 			this.TEILa.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.TEILa.Location = new System.Drawing.Point(188, 336);
+			this.TEILa.Location = new System.Drawing.Point(188, 360);
 			this.TEILa.MaxLength = 20;
 			this.TEILa.Name = "TEILa";
 			this.TEILa.Size = new System.Drawing.Size(56, 20);
@@ -714,7 +714,7 @@ namespace Lormebex.EKGPlodu
 			// label15
 			// 
 			this.label15.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label15.Location = new System.Drawing.Point(252, 336);
+			this.label15.Location = new System.Drawing.Point(252, 360);
 			this.label15.Name = "label15";
 			this.label15.Size = new System.Drawing.Size(28, 20);
 			this.label15.TabIndex = 23;
@@ -727,7 +727,7 @@ namespace Lormebex.EKGPlodu
 			this.TEILb.BackColor = System.Drawing.SystemColors.Window;
 			this.TEILb.DefaultBgColor = System.Drawing.SystemColors.Window;
 			this.TEILb.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.TEILb.Location = new System.Drawing.Point(284, 336);
+			this.TEILb.Location = new System.Drawing.Point(284, 360);
 			this.TEILb.MaxLength = 20;
 			this.TEILb.Name = "TEILb";
 			this.TEILb.Size = new System.Drawing.Size(56, 20);
@@ -737,7 +737,7 @@ namespace Lormebex.EKGPlodu
 			// label16
 			// 
 			this.label16.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label16.Location = new System.Drawing.Point(348, 336);
+			this.label16.Location = new System.Drawing.Point(348, 360);
 			this.label16.Name = "label16";
 			this.label16.Size = new System.Drawing.Size(84, 20);
 			this.label16.TabIndex = 25;
@@ -746,7 +746,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			// TEIl
 			// 
-			this.TEIl.Location = new System.Drawing.Point(436, 336);
+			this.TEIl.Location = new System.Drawing.Point(436, 360);
 			this.TEIl.MaxLength = 1000;
 			this.TEIl.Name = "TEIl";
 			this.TEIl.ReadOnly = true;
@@ -757,7 +757,7 @@ namespace Lormebex.EKGPlodu
 			// label17
 			// 
 			this.label17.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label17.Location = new System.Drawing.Point(8, 364);
+			this.label17.Location = new System.Drawing.Point(8, 388);
 			this.label17.Name = "label17";
 			this.label17.Size = new System.Drawing.Size(176, 20);
 			this.label17.TabIndex = 27;
@@ -770,7 +770,7 @@ namespace Lormebex.EKGPlodu
 			this.TEIPa.BackColor = System.Drawing.SystemColors.Window;
 			this.TEIPa.DefaultBgColor = System.Drawing.SystemColors.Window;
 			this.TEIPa.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.TEIPa.Location = new System.Drawing.Point(188, 364);
+			this.TEIPa.Location = new System.Drawing.Point(188, 388);
 			this.TEIPa.MaxLength = 20;
 			this.TEIPa.Name = "TEIPa";
 			this.TEIPa.Size = new System.Drawing.Size(56, 20);
@@ -780,7 +780,7 @@ namespace Lormebex.EKGPlodu
 			// label18
 			// 
 			this.label18.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label18.Location = new System.Drawing.Point(252, 364);
+			this.label18.Location = new System.Drawing.Point(252, 388);
 			this.label18.Name = "label18";
 			this.label18.Size = new System.Drawing.Size(28, 20);
 			this.label18.TabIndex = 29;
@@ -793,7 +793,7 @@ namespace Lormebex.EKGPlodu
 			this.TEIPb.BackColor = System.Drawing.SystemColors.Window;
 			this.TEIPb.DefaultBgColor = System.Drawing.SystemColors.Window;
 			this.TEIPb.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.TEIPb.Location = new System.Drawing.Point(284, 364);
+			this.TEIPb.Location = new System.Drawing.Point(284, 388);
 			this.TEIPb.MaxLength = 20;
 			this.TEIPb.Name = "TEIPb";
 			this.TEIPb.Size = new System.Drawing.Size(56, 20);
@@ -803,7 +803,7 @@ namespace Lormebex.EKGPlodu
 			// label19
 			// 
 			this.label19.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label19.Location = new System.Drawing.Point(348, 364);
+			this.label19.Location = new System.Drawing.Point(348, 388);
 			this.label19.Name = "label19";
 			this.label19.Size = new System.Drawing.Size(84, 20);
 			this.label19.TabIndex = 31;
@@ -812,7 +812,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			// TEIP
 			// 
-			this.TEIP.Location = new System.Drawing.Point(436, 364);
+			this.TEIP.Location = new System.Drawing.Point(436, 388);
 			this.TEIP.MaxLength = 1000;
 			this.TEIP.Name = "TEIP";
 			this.TEIP.ReadOnly = true;
@@ -856,7 +856,7 @@ namespace Lormebex.EKGPlodu
 			this.Controls.Add(this.label19);
 			this.Controls.Add(this.TEIP);
 			this.Name = "Page4";
-			this.Size = new System.Drawing.Size(640, 408);
+			this.Size = new System.Drawing.Size(640, 432);
 			this.ASPGroup.ResumeLayout(false);
 			this.KurczliwoscPanel.ResumeLayout(false);
 			this.OsierdziePanel.ResumeLayout(false);

@@ -700,7 +700,7 @@ namespace Lormebex.EKGPlodu
 			this.ProjekcjaPrawidlowyRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.ProjekcjaPrawidlowyRadio.Location = new System.Drawing.Point(184, 0);
 			this.ProjekcjaPrawidlowyRadio.Name = "ProjekcjaPrawidlowyRadio";
-			this.ProjekcjaPrawidlowyRadio.Size = new System.Drawing.Size(112, 24);
+			this.ProjekcjaPrawidlowyRadio.Size = new System.Drawing.Size(124, 24);
 			this.ProjekcjaPrawidlowyRadio.TabIndex = 1;
 			this.ProjekcjaPrawidlowyRadio.TabStop = true;
 			this.ProjekcjaPrawidlowyRadio.Text = "obraz prawidłowy";
@@ -708,9 +708,9 @@ namespace Lormebex.EKGPlodu
 			// ProjekcjaNieprawidlowyRadio
 			// 
 			this.ProjekcjaNieprawidlowyRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ProjekcjaNieprawidlowyRadio.Location = new System.Drawing.Point(300, 0);
+			this.ProjekcjaNieprawidlowyRadio.Location = new System.Drawing.Point(312, 0);
 			this.ProjekcjaNieprawidlowyRadio.Name = "ProjekcjaNieprawidlowyRadio";
-			this.ProjekcjaNieprawidlowyRadio.Size = new System.Drawing.Size(112, 24);
+			this.ProjekcjaNieprawidlowyRadio.Size = new System.Drawing.Size(124, 24);
 			this.ProjekcjaNieprawidlowyRadio.TabIndex = 2;
 			this.ProjekcjaNieprawidlowyRadio.Text = "nieprawidłowości";
 			this.ProjekcjaNieprawidlowyRadio.CheckedChanged += new System.EventHandler(this.ProjekcjaNieprawidlowyRadio_CheckedChanged);
@@ -718,10 +718,10 @@ namespace Lormebex.EKGPlodu
 			// NieprawidlowaProjekcja
 			// 
 			this.NieprawidlowaProjekcja.Enabled = false;
-			this.NieprawidlowaProjekcja.Location = new System.Drawing.Point(416, 2);
+			this.NieprawidlowaProjekcja.Location = new System.Drawing.Point(440, 2);
 			this.NieprawidlowaProjekcja.MaxLength = 1000;
 			this.NieprawidlowaProjekcja.Name = "NieprawidlowaProjekcja";
-			this.NieprawidlowaProjekcja.Size = new System.Drawing.Size(208, 20);
+			this.NieprawidlowaProjekcja.Size = new System.Drawing.Size(184, 20);
 			this.NieprawidlowaProjekcja.TabIndex = 3;
 			this.NieprawidlowaProjekcja.Text = "";
 			// 

@@ -36,6 +36,7 @@ namespace Lormebex.EKGPlodu
 		private System.Windows.Forms.Label label5;
 		public System.Windows.Forms.RadioButton BrakWstecznegoRadio;
 		public System.Windows.Forms.RadioButton ObecnyWstecznyRadio;
+		private System.Windows.Forms.Label label6;
 		public System.Windows.Forms.TextBox ZtlaDolnaKoment;
 		public System.Windows.Forms.GroupBox PrzewodGroup;
 		public System.Windows.Forms.RadioButton ZarejestrowanoRadio;
@@ -43,7 +44,7 @@ namespace Lormebex.EKGPlodu
 		public System.Windows.Forms.Panel PrzewodPrawidlowyPanel;
 		public System.Windows.Forms.CheckBox PrzewodPrawidlowyCheckBox;
 		public System.Windows.Forms.CheckBox PrzewodWatpliwyCheckBox;
-		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.Label label7;
 		public System.Windows.Forms.TextBox PrzewodKoment;
 		private System.ComponentModel.Container components = null;
 		// components end
@@ -95,6 +96,7 @@ namespace Lormebex.EKGPlodu
 			this.label5 = new System.Windows.Forms.Label();
 			this.BrakWstecznegoRadio = new System.Windows.Forms.RadioButton();
 			this.ObecnyWstecznyRadio = new System.Windows.Forms.RadioButton();
+			this.label6 = new System.Windows.Forms.Label();
 			this.ZtlaDolnaKoment = new System.Windows.Forms.TextBox();
 			this.PrzewodGroup = new System.Windows.Forms.GroupBox();
 			this.ZarejestrowanoRadio = new System.Windows.Forms.RadioButton();
@@ -102,7 +104,7 @@ namespace Lormebex.EKGPlodu
 			this.PrzewodPrawidlowyPanel = new System.Windows.Forms.Panel();
 			this.PrzewodPrawidlowyCheckBox = new System.Windows.Forms.CheckBox();
 			this.PrzewodWatpliwyCheckBox = new System.Windows.Forms.CheckBox();
-			this.label6 = new System.Windows.Forms.Label();
+			this.label7 = new System.Windows.Forms.Label();
 			this.PrzewodKoment = new System.Windows.Forms.TextBox();
 			this.panelPRZNPR.SuspendLayout();
 			this.panelZylaPepk.SuspendLayout();
@@ -148,7 +150,7 @@ namespace Lormebex.EKGPlodu
 			this.label1.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.label1.Location = new System.Drawing.Point(0, 4);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(204, 20);
+			this.label1.Size = new System.Drawing.Size(228, 20);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "Przepływy w naczyniach obwodowych";
 			this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -157,7 +159,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			this.PrawidlowePrzeplywyRadio.Checked = true;
 			this.PrawidlowePrzeplywyRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.PrawidlowePrzeplywyRadio.Location = new System.Drawing.Point(208, 0);
+			this.PrawidlowePrzeplywyRadio.Location = new System.Drawing.Point(232, 0);
 			this.PrawidlowePrzeplywyRadio.Name = "PrawidlowePrzeplywyRadio";
 			this.PrawidlowePrzeplywyRadio.Size = new System.Drawing.Size(84, 24);
 			this.PrawidlowePrzeplywyRadio.TabIndex = 1;
@@ -167,7 +169,7 @@ namespace Lormebex.EKGPlodu
 			// NieprawidlowePrzeplywyRadio
 			// 
 			this.NieprawidlowePrzeplywyRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.NieprawidlowePrzeplywyRadio.Location = new System.Drawing.Point(296, 0);
+			this.NieprawidlowePrzeplywyRadio.Location = new System.Drawing.Point(320, 0);
 			this.NieprawidlowePrzeplywyRadio.Name = "NieprawidlowePrzeplywyRadio";
 			this.NieprawidlowePrzeplywyRadio.Size = new System.Drawing.Size(100, 24);
 			this.NieprawidlowePrzeplywyRadio.TabIndex = 2;
@@ -177,10 +179,10 @@ namespace Lormebex.EKGPlodu
 			// textBoxPrzeplNiepraw
 			// 
 			this.textBoxPrzeplNiepraw.Enabled = false;
-			this.textBoxPrzeplNiepraw.Location = new System.Drawing.Point(400, 2);
+			this.textBoxPrzeplNiepraw.Location = new System.Drawing.Point(424, 2);
 			this.textBoxPrzeplNiepraw.MaxLength = 1000;
 			this.textBoxPrzeplNiepraw.Name = "textBoxPrzeplNiepraw";
-			this.textBoxPrzeplNiepraw.Size = new System.Drawing.Size(208, 20);
+			this.textBoxPrzeplNiepraw.Size = new System.Drawing.Size(184, 20);
 			this.textBoxPrzeplNiepraw.TabIndex = 3;
 			this.textBoxPrzeplNiepraw.Text = "";
 			// 
@@ -198,7 +200,7 @@ namespace Lormebex.EKGPlodu
 			this.label2.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.label2.Location = new System.Drawing.Point(8, 88);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(120, 20);
+			this.label2.Size = new System.Drawing.Size(124, 20);
 			this.label2.TabIndex = 3;
 			this.label2.Text = "Tętnica pępkowa PI:";
 			this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -209,7 +211,7 @@ namespace Lormebex.EKGPlodu
 			this.PepowinaPI.BackColor = System.Drawing.SystemColors.Window;
 			this.PepowinaPI.DefaultBgColor = System.Drawing.SystemColors.Window;
 			this.PepowinaPI.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.PepowinaPI.Location = new System.Drawing.Point(132, 88);
+			this.PepowinaPI.Location = new System.Drawing.Point(136, 88);
 			this.PepowinaPI.MaxLength = 20;
 			this.PepowinaPI.Name = "PepowinaPI";
 			this.PepowinaPI.Size = new System.Drawing.Size(56, 20);
@@ -221,7 +223,7 @@ namespace Lormebex.EKGPlodu
 			this.label3.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.label3.Location = new System.Drawing.Point(204, 88);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(152, 20);
+			this.label3.Size = new System.Drawing.Size(172, 20);
 			this.label3.TabIndex = 5;
 			this.label3.Text = "Tętnica środkowa mózgu PI:";
 			this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -232,7 +234,7 @@ namespace Lormebex.EKGPlodu
 			this.SrodkowaPI.BackColor = System.Drawing.SystemColors.Window;
 			this.SrodkowaPI.DefaultBgColor = System.Drawing.SystemColors.Window;
 			this.SrodkowaPI.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.SrodkowaPI.Location = new System.Drawing.Point(360, 88);
+			this.SrodkowaPI.Location = new System.Drawing.Point(380, 88);
 			this.SrodkowaPI.MaxLength = 20;
 			this.SrodkowaPI.Name = "SrodkowaPI";
 			this.SrodkowaPI.Size = new System.Drawing.Size(56, 20);
@@ -242,7 +244,7 @@ namespace Lormebex.EKGPlodu
 			// label4
 			// 
 			this.label4.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label4.Location = new System.Drawing.Point(432, 88);
+			this.label4.Location = new System.Drawing.Point(448, 88);
 			this.label4.Name = "label4";
 			this.label4.Size = new System.Drawing.Size(36, 20);
 			this.label4.TabIndex = 7;
@@ -251,7 +253,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			// CPP
 			// 
-			this.CPP.Location = new System.Drawing.Point(472, 88);
+			this.CPP.Location = new System.Drawing.Point(488, 88);
 			this.CPP.MaxLength = 1000;
 			this.CPP.Name = "CPP";
 			this.CPP.Size = new System.Drawing.Size(80, 20);
@@ -307,7 +309,7 @@ namespace Lormebex.EKGPlodu
 			this.PoznoRozkurczPanel.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.PoznoRozkurczPanel.Location = new System.Drawing.Point(8, 144);
 			this.PoznoRozkurczPanel.Name = "PoznoRozkurczPanel";
-			this.PoznoRozkurczPanel.Size = new System.Drawing.Size(440, 24);
+			this.PoznoRozkurczPanel.Size = new System.Drawing.Size(608, 24);
 			this.PoznoRozkurczPanel.TabIndex = 11;
 			// 
 			// label5
@@ -315,7 +317,7 @@ namespace Lormebex.EKGPlodu
 			this.label5.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.label5.Location = new System.Drawing.Point(0, 4);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(300, 20);
+			this.label5.Size = new System.Drawing.Size(344, 20);
 			this.label5.TabIndex = 0;
 			this.label5.Text = "Żyła główna dolna - późnorozkurczowy przepływ wsteczny";
 			this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -324,7 +326,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			this.BrakWstecznegoRadio.Checked = true;
 			this.BrakWstecznegoRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.BrakWstecznegoRadio.Location = new System.Drawing.Point(304, 0);
+			this.BrakWstecznegoRadio.Location = new System.Drawing.Point(348, 0);
 			this.BrakWstecznegoRadio.Name = "BrakWstecznegoRadio";
 			this.BrakWstecznegoRadio.Size = new System.Drawing.Size(56, 24);
 			this.BrakWstecznegoRadio.TabIndex = 1;
@@ -334,19 +336,29 @@ namespace Lormebex.EKGPlodu
 			// ObecnyWstecznyRadio
 			// 
 			this.ObecnyWstecznyRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ObecnyWstecznyRadio.Location = new System.Drawing.Point(364, 0);
+			this.ObecnyWstecznyRadio.Location = new System.Drawing.Point(408, 0);
 			this.ObecnyWstecznyRadio.Name = "ObecnyWstecznyRadio";
 			this.ObecnyWstecznyRadio.Size = new System.Drawing.Size(64, 24);
 			this.ObecnyWstecznyRadio.TabIndex = 2;
 			this.ObecnyWstecznyRadio.Text = "obecny";
 			// 
+			// label6
+			// 
+			this.label6.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.label6.Location = new System.Drawing.Point(8, 172);
+			this.label6.Name = "label6";
+			this.label6.Size = new System.Drawing.Size(192, 20);
+			this.label6.TabIndex = 12;
+			this.label6.Text = "Żyła główna dolna - komentarz:";
+			this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			// 
 			// ZtlaDolnaKoment
 			// 
-			this.ZtlaDolnaKoment.Location = new System.Drawing.Point(452, 146);
+			this.ZtlaDolnaKoment.Location = new System.Drawing.Point(204, 172);
 			this.ZtlaDolnaKoment.MaxLength = 1000;
 			this.ZtlaDolnaKoment.Name = "ZtlaDolnaKoment";
-			this.ZtlaDolnaKoment.Size = new System.Drawing.Size(164, 20);
-			this.ZtlaDolnaKoment.TabIndex = 12;
+			this.ZtlaDolnaKoment.Size = new System.Drawing.Size(412, 20);
+			this.ZtlaDolnaKoment.TabIndex = 13;
 			this.ZtlaDolnaKoment.Text = "";
 			// 
 			// PrzewodGroup
@@ -354,15 +366,15 @@ namespace Lormebex.EKGPlodu
 			this.PrzewodGroup.Controls.Add(this.ZarejestrowanoRadio);
 			this.PrzewodGroup.Controls.Add(this.NieZarejestrowanoRadio);
 			this.PrzewodGroup.Controls.Add(this.PrzewodPrawidlowyPanel);
-			this.PrzewodGroup.Controls.Add(this.label6);
+			this.PrzewodGroup.Controls.Add(this.label7);
 			this.PrzewodGroup.Controls.Add(this.PrzewodKoment);
 			this.PrzewodGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.PrzewodGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.PrzewodGroup.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.PrzewodGroup.Location = new System.Drawing.Point(8, 172);
+			this.PrzewodGroup.Location = new System.Drawing.Point(8, 200);
 			this.PrzewodGroup.Name = "PrzewodGroup";
 			this.PrzewodGroup.Size = new System.Drawing.Size(608, 72);
-			this.PrzewodGroup.TabIndex = 13;
+			this.PrzewodGroup.TabIndex = 14;
 			this.PrzewodGroup.TabStop = false;
 			this.PrzewodGroup.Text = "Przewód żylny";
 			// 
@@ -415,15 +427,15 @@ namespace Lormebex.EKGPlodu
 			this.PrzewodWatpliwyCheckBox.TabIndex = 1;
 			this.PrzewodWatpliwyCheckBox.Text = "wątpliwy";
 			// 
-			// label6
+			// label7
 			// 
-			this.label6.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.label6.Location = new System.Drawing.Point(8, 44);
-			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(72, 20);
-			this.label6.TabIndex = 3;
-			this.label6.Text = "Komentarz:";
-			this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label7.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.label7.Location = new System.Drawing.Point(8, 44);
+			this.label7.Name = "label7";
+			this.label7.Size = new System.Drawing.Size(72, 20);
+			this.label7.TabIndex = 3;
+			this.label7.Text = "Komentarz:";
+			this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// PrzewodKoment
 			// 
@@ -448,10 +460,11 @@ namespace Lormebex.EKGPlodu
 			this.Controls.Add(this.checkBoxZylapep);
 			this.Controls.Add(this.panelZylaPepk);
 			this.Controls.Add(this.PoznoRozkurczPanel);
+			this.Controls.Add(this.label6);
 			this.Controls.Add(this.ZtlaDolnaKoment);
 			this.Controls.Add(this.PrzewodGroup);
 			this.Name = "Przeplywy";
-			this.Size = new System.Drawing.Size(624, 252);
+			this.Size = new System.Drawing.Size(624, 280);
 			this.panelPRZNPR.ResumeLayout(false);
 			this.panelZylaPepk.ResumeLayout(false);
 			this.PoznoRozkurczPanel.ResumeLayout(false);
