@@ -49,6 +49,12 @@ namespace Lormebex.Ciaza
 		public class Ciaza16
 		{
 			/// <summary>
+			/// Page2 PolozeniePloduGroup (5, "inne", prints the free text).
+			/// </summary>
+			public static string[] POLOZENIE = new string[] {
+				"podłużne główkowe", "podłużne miednicowe", "poprzeczne", "skośne", "inne" };
+
+			/// <summary>
 			/// Page3 PepowinaPanel.
 			/// </summary>
 			public static string[] PEPOWINA = new string[] { "trójnaczyniowa", "dwunaczyniowa" };
