@@ -239,19 +239,19 @@ namespace Lormebex.EKGPlodu
 		private void HL_TextChanged(object sender, System.EventArgs e)
 		{
 			WypelnijPanel(HLPanel, FunHelp.ObliczHL(HL.DoubleValue));
-			Przelicz();
+			PrzeliczWiek();
 		}
 
 		private void OBD_TextChanged(object sender, System.EventArgs e)
 		{
 			WypelnijPanel(OBDPanel, FunHelp.ObliczOBD(OBD.DoubleValue));
-			Przelicz();
+			PrzeliczWiek();
 		}
 
 		private void IOD_TextChanged(object sender, System.EventArgs e)
 		{
 			WypelnijPanel(IODPANEL, FunHelp.ObliczIOD(IOD.DoubleValue));
-			Przelicz();
+			PrzeliczWiek();
 		}
 
 		/// <summary>
@@ -276,7 +276,7 @@ namespace Lormebex.EKGPlodu
 
 		private void Wiek_CheckedChanged(object sender, System.EventArgs e)
 		{
-			Przelicz();
+			PrzeliczWiek();
 		}
 
 		private void PolozenieInneRadio_CheckedChanged(object sender, System.EventArgs e)
@@ -302,6 +302,7 @@ namespace Lormebex.EKGPlodu
 		/// <summary>
 		/// Ratios, head index, expected FL and HL, the weights and the mean age from the
 		/// measurements (BIOMETRIA.md); not while stored values are being shown.
+		/// HL, OBD, IOD and the ticks of the GA panels change only the mean age (PrzeliczWiek).
 		/// </summary>
 		private void Przelicz()
 		{
@@ -345,6 +346,15 @@ namespace Lormebex.EKGPlodu
 			Hadlock3BW.Text = Masa(hc > 0 && ac > 0 && fl > 0,
 				Math.Pow(10, 1.326 - 0.00326 * ac * fl + 0.0107 * hc + 0.0438 * ac + 0.158 * fl));
 
+			SredniWiekCiazy.Text = SredniWiek();
+		}
+
+		private void PrzeliczWiek()
+		{
+			if (BPDSTag != null)
+			{
+				return;
+			}
 			SredniWiekCiazy.Text = SredniWiek();
 		}
 
