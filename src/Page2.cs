@@ -214,59 +214,44 @@ namespace Lormebex.EKGPlodu
 
 		private void BPD_TextChanged(object sender, System.EventArgs e)
 		{
-			WypelnijPanel(BPDPanel, FunHelp.ObliczBPD(BPD.DoubleValue));
+			FunHelp.textChanged(BPDPanel, FunHelp.ObliczBPD(BPD.DoubleValue), null);
 			Przelicz();
 		}
 
 		private void HC_TextChanged(object sender, System.EventArgs e)
 		{
-			WypelnijPanel(HCPanel, FunHelp.ObliczHC(HC.DoubleValue));
+			FunHelp.textChanged(HCPanel, FunHelp.ObliczHC(HC.DoubleValue), null);
 			Przelicz();
 		}
 
 		private void AC_TextChanged(object sender, System.EventArgs e)
 		{
-			WypelnijPanel(ACpanel, FunHelp.ObliczCA(AC.DoubleValue));
+			FunHelp.textChanged(ACpanel, FunHelp.ObliczCA(AC.DoubleValue), null);
 			Przelicz();
 		}
 
 		private void FL_TextChanged(object sender, System.EventArgs e)
 		{
-			WypelnijPanel(FLPanel, FunHelp.ObliczFL(FL.DoubleValue));
+			FunHelp.textChanged(FLPanel, FunHelp.ObliczFL(FL.DoubleValue), null);
 			Przelicz();
 		}
 
 		private void HL_TextChanged(object sender, System.EventArgs e)
 		{
-			WypelnijPanel(HLPanel, FunHelp.ObliczHL(HL.DoubleValue));
+			FunHelp.textChanged(HLPanel, FunHelp.ObliczHL(HL.DoubleValue), null);
 			PrzeliczWiek();
 		}
 
 		private void OBD_TextChanged(object sender, System.EventArgs e)
 		{
-			WypelnijPanel(OBDPanel, FunHelp.ObliczOBD(OBD.DoubleValue));
+			FunHelp.textChanged(OBDPanel, FunHelp.ObliczOBD(OBD.DoubleValue), null);
 			PrzeliczWiek();
 		}
 
 		private void IOD_TextChanged(object sender, System.EventArgs e)
 		{
-			WypelnijPanel(IODPANEL, FunHelp.ObliczIOD(IOD.DoubleValue));
+			FunHelp.textChanged(IODPANEL, FunHelp.ObliczIOD(IOD.DoubleValue), null);
 			PrzeliczWiek();
-		}
-
-		/// <summary>
-		/// TEMP until FunHelp.textChanged lands: sub-panel i's box shows the age of entry i.
-		/// </summary>
-		private static void WypelnijPanel(Panel panel, ArrayList texts)
-		{
-			ArrayList subs = AbstractDataModule.OrderedChildren(panel, typeof(Panel));
-			for (int i = 0; i < subs.Count && i < texts.Count; i++)
-			{
-				string s = (string)texts[i];
-				int nawias = s.IndexOf(" (");
-				TextBox box = (TextBox)AbstractDataModule.OrderedChildren((Control)subs[i], typeof(TextBox))[0];
-				box.Text = nawias < 0 ? s : s.Substring(0, nawias);
-			}
 		}
 
 		private void FOD_TextChanged(object sender, System.EventArgs e)
@@ -415,8 +400,8 @@ namespace Lormebex.EKGPlodu
 			{
 				return "";
 			}
-			int srednia = dni / n;
-			return (srednia / 7) + " + " + (srednia % 7);
+			// half a day keeps the whole days of the mean clear of rounding
+			return FunHelp.WiekTekst((dni / n + 0.5) / 7);
 		}
 
 		private void InitializeComponent()
