@@ -151,5 +151,139 @@ namespace Lormebex.Printing
 				return "";
 			return " (wiek ciążowy: " + wieki + ")";
 		}
+
+		/// <summary>
+		/// Gestational ages of a BPD (mm): Hadlock 1984, Hadlock 1982, Snijders 1994.
+		/// </summary>
+		public static ArrayList ObliczBPD(double value)
+		{
+			ArrayList list = new ArrayList();
+			double cm = value / 10.0;
+			list.Add(value > 0 ? Wpis(9.54 + 1.482 * cm + 0.1676 * cm * cm, "Hadlock 1984") : "");
+			list.Add(value > 0 ? Wpis(Odwroc(new Rownanie(BPDHadlock1982), cm), "Hadlock 1982") : "");
+			list.Add(value > 0 ? Wpis(Odwroc(new Rownanie(BPDSnijders), value), "Snijders 1994") : "");
+			return list;
+		}
+
+		/// <summary>
+		/// Gestational ages of an HC (mm): Hadlock 1984, Hadlock 1982, Snijders 1994.
+		/// </summary>
+		public static ArrayList ObliczHC(double value)
+		{
+			ArrayList list = new ArrayList();
+			double cm = value / 10.0;
+			list.Add(value > 0 ? Wpis(8.96 + 0.540 * cm + 0.0003 * cm * cm * cm, "Hadlock 1984") : "");
+			list.Add(value > 0 ? Wpis(Odwroc(new Rownanie(HCHadlock1982), cm), "Hadlock 1982") : "");
+			list.Add(value > 0 ? Wpis(Odwroc(new Rownanie(HCSnijders), value), "Snijders 1994") : "");
+			return list;
+		}
+
+		/// <summary>
+		/// Gestational ages of an AC (mm): Hadlock 1982, Hadlock 1984, Snijders 1994.
+		/// </summary>
+		public static ArrayList ObliczCA(double value)
+		{
+			ArrayList list = new ArrayList();
+			double cm = value / 10.0;
+			list.Add(value > 0 ? Wpis(7.6070 + 0.7645 * cm + 0.00393 * cm * cm, "Hadlock 1982") : "");
+			list.Add(value > 0 ? Wpis(8.14 + 0.753 * cm + 0.0036 * cm * cm, "Hadlock 1984") : "");
+			list.Add(value > 0 ? Wpis(Odwroc(new Rownanie(ACSnijders), value), "Snijders 1994") : "");
+			return list;
+		}
+
+		/// <summary>
+		/// Gestational ages of an FL (mm): Hadlock 1984, Hadlock 1982, Yeh 1982, Honarvar 2000,
+		/// Snijders 1994.
+		/// </summary>
+		public static ArrayList ObliczFL(double value)
+		{
+			ArrayList list = new ArrayList();
+			double cm = value / 10.0;
+			list.Add(value > 0 ? Wpis(10.35 + 2.460 * cm + 0.170 * cm * cm, "Hadlock 1984") : "");
+			list.Add(value > 0 ? Wpis(Odwroc(new Rownanie(FLHadlock1982), cm), "Hadlock 1982") : "");
+			list.Add(value > 0 ? Wpis((cm + 0.6809) / 0.2127, "Yeh 1982") : "");
+			list.Add(value > 0 ? Wpis(0.262 * cm * cm + 2 * cm + 11.5, "Honarvar 2000") : "");
+			list.Add(value > 0 ? Wpis(Odwroc(new Rownanie(FLSnijders), value), "Snijders 1994") : "");
+			return list;
+		}
+
+		/// <summary>
+		/// Gestational ages of an HL (mm): Mital, Göynümer 2008.
+		/// </summary>
+		public static ArrayList ObliczHL(double value)
+		{
+			ArrayList list = new ArrayList();
+			list.Add(value > 0 ? Wpis(0.5213 * value + 4.905, "Mital") : "");
+			list.Add(value > 0 ? Wpis(Odwroc(new Rownanie(HLGoynumer), value), "Göynümer 2008") : "");
+			return list;
+		}
+
+		/// <summary>
+		/// Gestational age of an inner orbital distance (mm): Sukonpan 2008.
+		/// </summary>
+		public static ArrayList ObliczIOD(double value)
+		{
+			ArrayList list = new ArrayList();
+			list.Add(value > 0 ? Wpis((value - 2.304) / 0.510, "Sukonpan 2008") : "");
+			return list;
+		}
+
+		/// <summary>
+		/// Gestational ages of an outer orbital distance (mm): Sukonpan 2008, Suh 2006.
+		/// </summary>
+		public static ArrayList ObliczOBD(double value)
+		{
+			ArrayList list = new ArrayList();
+			list.Add(value > 0 ? Wpis((value - 2.590) / 1.420, "Sukonpan 2008") : "");
+			list.Add(value > 0 ? Wpis((value - 0.510) / 1.679, "Suh 2006") : "");
+			return list;
+		}
+
+		// The size equations (size at gestational age ga) that the ages above invert.
+
+		private static double BPDHadlock1982(double ga)
+		{
+			return -3.08 + 0.41 * ga - 0.000061 * ga * ga * ga;
+		}
+
+		private static double BPDSnijders(double ga)
+		{
+			return 5.60878 + 0.158369 * ga * ga - 0.00256379 * ga * ga * ga;
+		}
+
+		private static double HCHadlock1982(double ga)
+		{
+			return -11.48 + 1.56 * ga - 0.0002548 * ga * ga * ga;
+		}
+
+		private static double HCSnijders(double ga)
+		{
+			return -28.2849 + 1.69267 * ga * ga - 0.397485 * ga * ga * Math.Log(ga);
+		}
+
+		private static double ACSnijders(double ga)
+		{
+			return -81.3243 + 11.6772 * ga - 0.000561865 * ga * ga * ga;
+		}
+
+		private static double FLHadlock1982(double ga)
+		{
+			return -3.91 + 0.427 * ga - 0.0034 * ga * ga;
+		}
+
+		private static double FLSnijders(double ga)
+		{
+			return -39.9616 + 4.32298 * ga - 0.0380156 * ga * ga;
+		}
+
+		/// <summary>
+		/// The equation peaks (43.5 mm) at 29.2 weeks; later weeks keep the peak, so that the
+		/// inversion finds the age on the rising side and a longer HL has no age.
+		/// </summary>
+		private static double HLGoynumer(double ga)
+		{
+			double g = Math.Min(ga, Math.Sqrt(4.6 / (3 * 0.0018)));
+			return 4.6 * g - 0.0018 * g * g * g - 46;
+		}
 	}
 }
