@@ -447,6 +447,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			this.Przeplywy.Location = new System.Drawing.Point(0, 380);
 			this.Przeplywy.Name = "Przeplywy";
+			this.Przeplywy.Size = new System.Drawing.Size(624, 252);
 			this.Przeplywy.TabIndex = 3;
 			// 
 			// Page8
@@ -456,7 +457,7 @@ namespace Lormebex.EKGPlodu
 			this.Controls.Add(this.PlynGroup);
 			this.Controls.Add(this.LozyskoGroup);
 			this.Name = "Page8";
-			this.Size = new System.Drawing.Size(640, 800);
+			this.Size = new System.Drawing.Size(640, 640);
 			this.LozyskoGroup.ResumeLayout(false);
 			this.PlynGroup.ResumeLayout(false);
 			this.IloscPlynuGroup.ResumeLayout(false);
