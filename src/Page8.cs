@@ -447,7 +447,7 @@ namespace Lormebex.EKGPlodu
 			// 
 			this.Przeplywy.Location = new System.Drawing.Point(0, 380);
 			this.Przeplywy.Name = "Przeplywy";
-			this.Przeplywy.Size = new System.Drawing.Size(624, 252);
+			this.Przeplywy.Size = new System.Drawing.Size(624, 280);
 			this.Przeplywy.TabIndex = 3;
 			// 
 			// Page8
@@ -457,7 +457,7 @@ namespace Lormebex.EKGPlodu
 			this.Controls.Add(this.PlynGroup);
 			this.Controls.Add(this.LozyskoGroup);
 			this.Name = "Page8";
-			this.Size = new System.Drawing.Size(640, 640);
+			this.Size = new System.Drawing.Size(640, 668);
 			this.LozyskoGroup.ResumeLayout(false);
 			this.PlynGroup.ResumeLayout(false);
 			this.IloscPlynuGroup.ResumeLayout(false);
