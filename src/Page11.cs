@@ -457,9 +457,8 @@ namespace Lormebex.EKGPlodu
 			if (!((RadioButton)sender).Checked || data == null)
 				return;
 
-			// TEMP: the literals below are the keys of EKGPloduDataModule (WAGA_WYKRES_RODZAJ_KEY,
-			// PLODY_KEY) and PlodDataModule (MASA_SHEPARD_KEY ... MASA_HADLOCK3_KEY), which do not
-			// compile yet ("The exam form"); switch to the constants when they do.
+			// TEMP: the two literals below are EKGPloduDataModule.WAGA_WYKRES_RODZAJ_KEY and
+			// PLODY_KEY; switch to the constants when EKGPloduDataModule joins the build.
 			int rodzaj = GetRodzaj();
 			data["waga_wykres_rodz"] = rodzaj;
 
@@ -470,15 +469,15 @@ namespace Lormebex.EKGPlodu
 
 			string klucz = "";
 			if (rodzaj == 1)
-				klucz = "masa_shep";
+				klucz = PlodDataModule.MASA_SHEPARD_KEY;
 			else if (rodzaj == 2)
-				klucz = "masa_camp";
+				klucz = PlodDataModule.MASA_CAMPBELL_KEY;
 			else if (rodzaj == 3)
-				klucz = "masa_had1";
+				klucz = PlodDataModule.MASA_HADLOCK1_KEY;
 			else if (rodzaj == 4)
-				klucz = "masa_had2";
+				klucz = PlodDataModule.MASA_HADLOCK2_KEY;
 			else if (rodzaj == 5)
-				klucz = "masa_had3";
+				klucz = PlodDataModule.MASA_HADLOCK3_KEY;
 
 			((DataList)data["PlodEKGSonoBasic:plody"]).SetWykres(WykresWaga, tydzien, klucz, "Płód");
 			WagaWykresControl.Invalidate();
