@@ -14,9 +14,9 @@ public class ChartPageTests
 		exam.Initialize();
 		DataList plody = new DataList(typeof(DojrzaloscDataModule), 2, exam);
 		exam["PlodEKGSonoBasic:plody"] = plody;
-		plody[1]["masa_camp"] = "1200";
-		plody[2]["masa_camp"] = "1100.5";
-		plody[1]["masa_shep"] = "900";
+		plody[1][PlodDataModule.MASA_CAMPBELL_KEY] = "1200";
+		plody[2][PlodDataModule.MASA_CAMPBELL_KEY] = "1100.5";
+		plody[1][PlodDataModule.MASA_SHEPARD_KEY] = "900";
 
 		Page11 page = new Page11();
 		page.ConnectData(exam);
