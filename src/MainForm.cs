@@ -250,12 +250,14 @@ namespace Lormebex
 			AbstractDataModule badanie = (AbstractDataModule)data[MainDataModule.BADANIE_TAB_KEY];
 			AbstractDataModule dane = (AbstractDataModule)data[MainDataModule.DANE_OSOBOWE_KEY];
 			string dataBadania = badanie.Name + "." + BadanieDataModule.DATA_BADANIA_KEY;
-			return DataManager.Instance.LoadRows(
+			ArrayList rows = DataManager.Instance.LoadRows(
 				data.Name + "," + badanie.Name + "," + dane.Name,
 				new string[] { data.Name + ".id", dataBadania, dane.Name + "." + DaneOsoboweDataModule.NAZWISKO_KEY, dane.Name + "." + DaneOsoboweDataModule.IMIE_KEY },
 				new string[] { data.Name + "." + data.ReferenceColumnName(MainDataModule.BADANIE_TAB_KEY), data.Name + "." + data.ReferenceColumnName(MainDataModule.DANE_OSOBOWE_KEY) },
 				new string[] { badanie.Name + ".id", dane.Name + ".id" },
-				dataBadania + " DESC");
+				dataBadania);
+			rows.Reverse();
+			return rows;
 		}
 
 		private void tabControl_SelectedIndexChanged(object sender, System.EventArgs e)
