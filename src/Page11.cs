@@ -457,10 +457,8 @@ namespace Lormebex.EKGPlodu
 			if (!((RadioButton)sender).Checked || data == null)
 				return;
 
-			// TEMP: the two literals below are EKGPloduDataModule.WAGA_WYKRES_RODZAJ_KEY and
-			// PLODY_KEY; switch to the constants when EKGPloduDataModule joins the build.
 			int rodzaj = GetRodzaj();
-			data["waga_wykres_rodz"] = rodzaj;
+			data[EKGPloduDataModule.WAGA_WYKRES_RODZAJ_KEY] = rodzaj;
 
 			// The chart keeps the week its points show; with no point there is no week.
 			if (WykresWaga.Points.Count == 0)
@@ -479,7 +477,7 @@ namespace Lormebex.EKGPlodu
 			else if (rodzaj == 5)
 				klucz = PlodDataModule.MASA_HADLOCK3_KEY;
 
-			((DataList)data["PlodEKGSonoBasic:plody"]).SetWykres(WykresWaga, tydzien, klucz, "Płód");
+			((DataList)data[EKGPloduDataModule.PLODY_KEY]).SetWykres(WykresWaga, tydzien, klucz, "Płód");
 			WagaWykresControl.Invalidate();
 		}
 	}

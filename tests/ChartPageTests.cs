@@ -10,10 +10,10 @@ public class ChartPageTests
 	[Fact]
 	public void WeightFormulaChoiceReplotsTheWeightChart()
 	{
-		LozyskoDataModule exam = new LozyskoDataModule();
+		EKGPloduDataModule exam = new EKGPloduDataModule();
 		exam.Initialize();
-		DataList plody = new DataList(typeof(DojrzaloscDataModule), 2, exam);
-		exam["PlodEKGSonoBasic:plody"] = plody;
+		DataList plody = (DataList)exam[EKGPloduDataModule.PLODY_KEY];
+		plody.Add();
 		plody[1][PlodDataModule.MASA_CAMPBELL_KEY] = "1200";
 		plody[2][PlodDataModule.MASA_CAMPBELL_KEY] = "1100.5";
 		plody[1][PlodDataModule.MASA_SHEPARD_KEY] = "900";
@@ -25,7 +25,7 @@ public class ChartPageTests
 		page.CampbellRadio.Checked = true;
 
 		Assert.Equal(2, page.GetRodzaj());
-		Assert.Equal(2, exam["waga_wykres_rodz"]);
+		Assert.Equal(2, exam[EKGPloduDataModule.WAGA_WYKRES_RODZAJ_KEY]);
 		Assert.Equal(2, page.WykresWaga.Points.Count);
 		Assert.Equal(new PointF(24.5f, 1200f), page.WykresWaga.Points[0]);
 		Assert.Equal(new PointF(24.5f, 1100.5f), page.WykresWaga.Points[1]);
