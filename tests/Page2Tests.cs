@@ -1,3 +1,6 @@
+using System;
+using System.Collections;
+using System.Globalization;
 using System.Windows.Forms;
 using Lormebex.EKGPlodu;
 using Lormebex.Printing;
@@ -5,21 +8,13 @@ using Xunit;
 
 public class Page2Tests
 {
-	// What sub-panel i of a GA panel shows: the texts of its controls.
-	static string Shown(Panel panel, int i)
-	{
-		Control sub = (Control)AbstractDataModule.OrderedChildren(panel, typeof(Panel))[i];
-		string s = "";
-		foreach (Control c in sub.Controls)
-			s += c.Text + "|";
-		return s;
-	}
-
+	// The ages that the GA panel's sub-panels show, in their order.
 	static void AssertAges(Panel panel, params string[] ages)
 	{
-		Assert.Equal(ages.Length, AbstractDataModule.OrderedChildren(panel, typeof(Panel)).Count);
+		ArrayList subs = AbstractDataModule.OrderedChildren(panel, typeof(Panel));
+		Assert.Equal(ages.Length, subs.Count);
 		for (int i = 0; i < ages.Length; i++)
-			Assert.Contains(ages[i], Shown(panel, i));
+			Assert.Equal(ages[i], ((Control)AbstractDataModule.OrderedChildren((Control)subs[i], typeof(TextBox))[0]).Text);
 	}
 
 	[Fact]
@@ -61,5 +56,111 @@ public class Page2Tests
 		Assert.Equal("", p.CampbellBW.Text);
 		Assert.Equal("", p.FLAC.Text);
 		AssertAges(p.ACpanel, "", "", "");
+	}
+
+	static string Text(Render r)
+	{
+		string s = "";
+		for (int n = 0; n < r.PageCount; n++)
+			foreach (Render.Item it in r.Items(n))
+				if (it.Text != null)
+					s += it.Text;
+		return s;
+	}
+
+	static PlodDataModule Read(Page2 p)
+	{
+		PlodDataModule d = new PlodDataModule();
+		d.Initialize();
+		d.GetData(p);
+		return d;
+	}
+
+	static readonly string[] Keys = new string[] {
+		PlodDataModule.GA_HL_CHECK, PlodDataModule.GA_FL_CHECK, PlodDataModule.GA_AC_CHECK,
+		PlodDataModule.GA_HC_CHECK, PlodDataModule.GA_BPD_CHECK, PlodDataModule.HLs_KEYC,
+		PlodDataModule.FLs_KEYC, PlodDataModule.POLOZENIE_KEY, PlodDataModule.POLOZENIE_INNE_KEY,
+		PlodDataModule.BPD_KEY, PlodDataModule.HC_KEY, PlodDataModule.AC_KEY, PlodDataModule.FL_KEY,
+		PlodDataModule.HL_KEY, PlodDataModule.FLs_KEY, PlodDataModule.HLs_KEY, PlodDataModule.FL_BPD_KEY,
+		PlodDataModule.FL_HC_KEY, PlodDataModule.FL_AC_KEY, PlodDataModule.HC_AC_KEY,
+		PlodDataModule.SREDNI_WIEK_KEY, PlodDataModule.MASA_RODZAJ_KEY, PlodDataModule.MASA_SHEPARD_KEY,
+		PlodDataModule.MASA_CAMPBELL_KEY, PlodDataModule.MASA_HADLOCK1_KEY, PlodDataModule.MASA_HADLOCK2_KEY,
+		PlodDataModule.MASA_HADLOCK3_KEY, PlodDataModule.FOD_OB_KEY, PlodDataModule.FOD_KEY,
+		PlodDataModule.BPDS_OB_KEY, PlodDataModule.BRZUCH_OB_KEY, PlodDataModule.PRZED_TYL_KEY,
+		PlodDataModule.BOCZ_BOCZ_KEY, PlodDataModule.CI_KEY, PlodDataModule.CI_RODZ_KEY,
+		PlodDataModule.WIELKOSC_KEY, PlodDataModule.SGA_KEY, PlodDataModule.OOD_KEY, PlodDataModule.IOD_KEY,
+		PlodDataModule.GA_OBD_CHECK, PlodDataModule.GA_IOD_CHECK };
+
+	[Fact]
+	public void BiometryRoundTripsThroughPlodDataModuleAndPrints()
+	{
+		Page2 p = new Page2();
+		p.BPD.Text = "90";
+		p.HC.Text = "325";
+		p.AC.Text = "320";
+		p.FL.Text = "70";
+		p.HL.Text = "0";
+		p.OBD.Text = "31";
+		p.IOD.Text = "12.5";
+		p.FOD.Text = "112.5";
+		p.PrzednioTylny.Text = "80";
+		p.BocznoBoczny.Text = "82";
+		p.checkBoxWiek2.Checked = true;                                  // BPD Hadlock 1982
+		p.checkBoxWiek18.Checked = true;                                 // OOD Suh 2006
+		((CheckBox)AbstractDataModule.OrderedChildren(p.BWPanel, typeof(CheckBox))[4]).Checked = true;
+		p.checkBoxspodzFL.Checked = true;
+		p.checkBoxspodzHL.Checked = true;
+		p.BrzuchCheck.Checked = true;
+		p.PolozenieInneRadio.Checked = true;
+		p.InnePolozenie.Text = "zmienne";
+		p.CIRadio3.Checked = true;
+		p.WielkoscSGARadio.Checked = true;
+		p.SGANiesymetrycznaRadio.Checked = true;
+		PlodDataModule first = Read(p);
+
+		Page2 again = new Page2();
+		first.SetData(again);
+		PlodDataModule second = Read(again);
+		foreach (string key in Keys)
+			Assert.Equal(Convert.ToString(first[key], CultureInfo.InvariantCulture),
+				Convert.ToString(second[key], CultureInfo.InvariantCulture));
+
+		string s = Text(first.FillRender(new Render(5000, 5000)));
+		Assert.Contains("Położenie płodu: zmienne", s);
+		Assert.Contains("BPD = 90\u00A0mm", s);
+		Assert.Contains("36 + 3", s);              // Hadlock 1984, ticked
+		Assert.Contains("36 + 6", s);              // Hadlock 1982, ticked
+		Assert.DoesNotContain("35 + 1", s);        // Snijders, not ticked
+		Assert.Contains("FL/BPD = 77.8\u00A0%", s);
+		Assert.Contains("(Shepard) 2849\u00A0g, (Hadlock 3) 2826\u00A0g", s);
+		Assert.DoesNotContain("Indeks główki", s); // FOD not ticked
+		Assert.DoesNotContain(", HL = ", s);       // HL is 0
+		Assert.Contains("OOD = 31", s);
+		Assert.Contains("SGA niesymetryczna", s);
+	}
+
+	[Fact]
+	public void StoredDerivedValuesShowAsStored()
+	{
+		PlodDataModule d = new PlodDataModule();
+		d.Initialize();
+		d[PlodDataModule.BPD_KEY] = 90.0;
+		d[PlodDataModule.FL_KEY] = 70.0;
+		d[PlodDataModule.AC_KEY] = 320.0;
+		d[PlodDataModule.FL_BPD_KEY] = "78";
+		d[PlodDataModule.MASA_SHEPARD_KEY] = "2850";
+		d[PlodDataModule.SREDNI_WIEK_KEY] = "36 + 4";
+		d[PlodDataModule.FOD_OB_KEY] = true;
+		d[PlodDataModule.FOD_KEY] = 112.5;
+		d[PlodDataModule.CI_KEY] = "81";
+		Page2 p = new Page2();
+		d.SetData(p);
+		Assert.Equal("78", p.FLBPD.Text);
+		Assert.Equal("2850", p.ShepardBW.Text);
+		Assert.Equal("36 + 4", p.SredniWiekCiazy.Text);
+		Assert.Contains("Indeks główki (CI) = 81", Text(d.FillRender(new Render(5000, 5000))));
+		AssertAges(p.BPDPanel, "36 + 3", "36 + 6", "35 + 1");
+		p.FL.Text = "72";
+		Assert.Equal("80", p.FLBPD.Text);
 	}
 }
