@@ -348,9 +348,10 @@ namespace Lormebex
 		public Render BuildRender(PageSettings page)
 		{
 			module.GetData();
-			Rectangle b = page.Bounds;
+			int width = page.Landscape ? page.PaperSize.Height : page.PaperSize.Width;
+			int height = page.Landscape ? page.PaperSize.Width : page.PaperSize.Height;
 			Margins m = page.Margins;
-			return module.Data.FillRender(new Render(b.Width - m.Left - m.Right, b.Height - m.Top - m.Bottom));
+			return module.Data.FillRender(new Render(width - m.Left - m.Right, height - m.Top - m.Bottom));
 		}
 
 		private void printDocument_BeginPrint(object sender, PrintEventArgs e)
@@ -361,7 +362,20 @@ namespace Lormebex
 
 		private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			render.Draw(e.Graphics, printPage, e.MarginBounds.Left, e.MarginBounds.Top);
+			// The page is drawn into a picture of 100 dots an inch, as Render measures its text,
+			// then the picture onto the printer's page: Mono's printer Graphics places text in
+			// other units than lines, while a picture lands where it is told.
+			Rectangle b = e.MarginBounds;
+			using (Bitmap page = new Bitmap(b.Width, b.Height))
+			{
+				page.SetResolution(100, 100);
+				using (Graphics g = Graphics.FromImage(page))
+				{
+					g.Clear(Color.White);
+					render.Draw(g, printPage, 0, 0);
+				}
+				e.Graphics.DrawImage(page, b);
+			}
 			printPage++;
 			e.HasMorePages = printPage < render.PageCount;
 		}
