@@ -223,6 +223,12 @@ namespace Lormebex.Printing
 		private void Place(string token)
 		{
 			float w = Measure(token, font);
+			// spaces that would stand past the line's end are dropped
+			if (x + w > width)
+			{
+				token = token.TrimEnd(' ');
+				w = Measure(token, font);
+			}
 			Item it = new Item();
 			it.Text = token;
 			it.Font = font;
