@@ -5,16 +5,6 @@ using Xunit;
 
 public class AnatomyDiagnosisTests
 {
-	static string Text(Render r)
-	{
-		string s = "";
-		for (int p = 0; p < r.PageCount; p++)
-			foreach (Render.Item it in r.Items(p))
-				if (it.Text != null)
-					s += it.Text;
-		return s;
-	}
-
 	[Fact]
 	public void AnatomyAndCardiologyChoicesRoundTripAndReachTheReport()
 	{
@@ -40,7 +30,7 @@ public class AnatomyDiagnosisTests
 		Assert.True(back7.WadaCheckBox.Checked);
 		Assert.Equal("ubytek przegrody międzykomorowej", back7.Wada.Text);
 
-		string text = Text(plod.FillRender(new Render(650, 1000)));
+		string text = ReportText.Of(plod.FillRender(new Render(650, 1000)));
 		Assert.Contains("Jama brzuszna - żołądek: nie_uwidoczniono", text);
 		Assert.Contains("wada serca:  ubytek przegrody międzykomorowej", text);
 		Assert.DoesNotContain("prawidłowa budowa serca", text);

@@ -58,16 +58,6 @@ public class Page2Tests
 		AssertAges(p.ACpanel, "", "", "");
 	}
 
-	static string Text(Render r)
-	{
-		string s = "";
-		for (int n = 0; n < r.PageCount; n++)
-			foreach (Render.Item it in r.Items(n))
-				if (it.Text != null)
-					s += it.Text;
-		return s;
-	}
-
 	static PlodDataModule Read(Page2 p)
 	{
 		PlodDataModule d = new PlodDataModule();
@@ -125,7 +115,7 @@ public class Page2Tests
 			Assert.Equal(Convert.ToString(first[key], CultureInfo.InvariantCulture),
 				Convert.ToString(second[key], CultureInfo.InvariantCulture));
 
-		string s = Text(first.FillRender(new Render(5000, 5000)));
+		string s = ReportText.Of(first.FillRender(new Render(5000, 5000)));
 		Assert.Contains("Położenie płodu: zmienne", s);
 		Assert.Contains("BPD = 90\u00A0mm", s);
 		Assert.Contains("36 + 3", s);              // Hadlock 1984, ticked
@@ -158,7 +148,7 @@ public class Page2Tests
 		Assert.Equal("78", p.FLBPD.Text);
 		Assert.Equal("2850", p.ShepardBW.Text);
 		Assert.Equal("36 + 4", p.SredniWiekCiazy.Text);
-		Assert.Contains("Indeks główki (CI) = 81", Text(d.FillRender(new Render(5000, 5000))));
+		Assert.Contains("Indeks główki (CI) = 81", ReportText.Of(d.FillRender(new Render(5000, 5000))));
 		AssertAges(p.BPDPanel, "36 + 3", "36 + 6", "35 + 1");
 		p.FL.Text = "72";
 		Assert.Equal("80", p.FLBPD.Text);

@@ -61,16 +61,6 @@ public class Page4Page6Tests
 		Assert.True(pr.textBoxPrzeplNiepraw.Enabled);
 	}
 
-	static string Text(Render r)
-	{
-		string s = "";
-		for (int p = 0; p < r.PageCount; p++)
-			foreach (Render.Item it in r.Items(p))
-				if (it.Text != null)
-					s += it.Text;
-		return s;
-	}
-
 	// Stores the values in a new fetus, shows it on the page, reads the page into another fetus
 	// and checks that every value came back; returns that fetus.
 	static PlodDataModule RoundTrip(Control page, string[] keys, object[] values)
@@ -106,7 +96,7 @@ public class Page4Page6Tests
 		Assert.Equal("0.25", p.TEIl.Text);
 		Assert.Equal("0.2", p.TEIP.Text);
 
-		string s = Text(d.FillRender(new Render(100000, 100000)));
+		string s = ReportText.Of(d.FillRender(new Render(100000, 100000)));
 		Assert.Contains("HA/CA: 0,30, nieprawidłowy - powiększone. ", s);
 		Assert.Contains("częstość: 142 u/min. miarowa zatokowa, skurcze dodatkowe nadkomorowe. ", s);
 		Assert.Contains("Kurczliwość: znacznie obniżona. Wysięk w osierdziu: 3 mm. Wysięk w opłucnej: 2 mm. ", s);
@@ -128,7 +118,7 @@ public class Page4Page6Tests
 			new object[] { "serce czterojamowe", 2, "a", 2, "b", 2, "c", 2, "d", "e", 2, "f", 2, "g", 5,
 			2, 4, 2 + 4 + 16 + 64 + 512, 4, 8, 1.5, 2, 0.8, 2 });
 
-		string s = Text(d.FillRender(new Render(100000, 100000)));
+		string s = ReportText.Of(d.FillRender(new Render(100000, 100000)));
 		Assert.Contains("liczba punktów: 5 - HA/CA 0,35-0,50; pulsacja w żyle pępowinowej; czynność serca: "
 			+ "frakcja skracania prawej komory > 0,28, frakcja skracania lewej komory > 0,28, "
 			+ "holosystoliczna niedomykalność trójdzielna, dP/dt niedomykalności trójdzielnej < 400 mmHg/s, "

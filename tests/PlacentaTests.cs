@@ -5,16 +5,6 @@ using Xunit;
 
 public class PlacentaTests
 {
-	static string Text(Render r)
-	{
-		string s = "";
-		for (int p = 0; p < r.PageCount; p++)
-			foreach (Render.Item it in r.Items(p))
-				if (it.Text != null)
-					s += it.Text;
-		return s;
-	}
-
 	[Fact]
 	public void MaturityGradeRoundTripsAndPrintsItsNumeral()
 	{
@@ -33,7 +23,7 @@ public class PlacentaTests
 		DojrzaloscDataModule two = new DojrzaloscDataModule();
 		two.Initialize();
 		two[DojrzaloscDataModule.DOJRZALOSC_KEY] = 3;
-		Assert.Equal("II stopień Grannuma. ", Text(two.FillRender(new Render(600, 900))));
+		Assert.Equal("II stopień Grannuma. ", ReportText.Of(two.FillRender(new Render(600, 900))));
 	}
 
 	[Fact]
@@ -52,12 +42,12 @@ public class PlacentaTests
 		back.Initialize();
 		back.GetData(control);
 		Assert.Equal(6, back.GetInt(LozyskoDataModule.KOSMOWKA_KEY));
-		Assert.Equal("przodujące. ", Text(back.FillRender(new Render(600, 900))));
+		Assert.Equal("przodujące. ", ReportText.Of(back.FillRender(new Render(600, 900))));
 
 		control.DnoRadio.Checked = true;
 		Assert.False(control.Inne.Enabled);
 		back.GetData(control);
 		Assert.Equal(3, back.GetInt(LozyskoDataModule.KOSMOWKA_KEY));
-		Assert.Equal("dno. ", Text(back.FillRender(new Render(600, 900))));
+		Assert.Equal("dno. ", ReportText.Of(back.FillRender(new Render(600, 900))));
 	}
 }
