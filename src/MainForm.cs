@@ -293,6 +293,7 @@ namespace Lormebex
 			Button cancel = new Button();
 			dialog.Text = "Otwórz badanie";
 			dialog.ClientSize = new Size(480, 320);
+			dialog.StartPosition = FormStartPosition.CenterParent;
 			list.View = View.Details;
 			list.FullRowSelect = true;
 			list.MultiSelect = false;
