@@ -48,11 +48,6 @@ namespace Lormebex.Printing
 			properties[propName] = val;
 		}
 
-		public object GetProperty(string propName)
-		{
-			return properties[propName];
-		}
-
 		public virtual void Dispose(bool disposing)
 		{
 			if (disposing && control != null)

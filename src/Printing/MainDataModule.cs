@@ -35,11 +35,9 @@ namespace Lormebex.Printing
 			base.Initialize();
 			DaneOsoboweDataModule dane = new DaneOsoboweDataModule();
 			dane.Initialize();
-			dane.Parent = this;
 			this[DANE_OSOBOWE_KEY] = dane;
 			BadanieDataModule badanie = new BadanieDataModule();
 			badanie.Initialize();
-			badanie.Parent = this;
 			this[BADANIE_TAB_KEY] = badanie;
 		}
 

@@ -2,7 +2,7 @@
  * Lays the report out on pages: text with word wrap at the page width, fonts, a left margin that
  * later lines keep (SetMargin), page breaks, custom blocks (two charts side by side) and images.
  * Units are hundredths of an inch, those of a PrintDocument's Graphics; Draw puts page n onto a
- * Graphics at the given origin, with text in fonts sized in those units.
+ * Graphics at the given origin.
  */
 using System;
 using System.Collections;
@@ -50,7 +50,6 @@ namespace Lormebex.Printing
 		private float lineHeight;
 		private Graphics measure;
 		private StringFormat format;
-		private Hashtable unitFonts = new Hashtable();
 
 		/// <summary>
 		/// A report on pages of the given printable width and height (hundredths of an inch).
@@ -106,22 +105,7 @@ namespace Lormebex.Printing
 		{
 			if (s.Length == 0)
 				return 0;
-			return measure.MeasureString(s, InUnits(f), new PointF(0, 0), format).Width;
-		}
-
-		/// <summary>
-		/// The font sized in the Graphics' own units (hundredths of an inch), so that text keeps
-		/// its size and place whatever page unit and scale the Graphics has.
-		/// </summary>
-		private Font InUnits(Font f)
-		{
-			Font u = (Font)unitFonts[f];
-			if (u == null)
-			{
-				u = new Font(f.FontFamily, f.SizeInPoints * 100F / 72F, f.Style, GraphicsUnit.World);
-				unitFonts[f] = u;
-			}
-			return u;
+			return measure.MeasureString(s, f, new PointF(0, 0), format).Width;
 		}
 
 		public void Font(Font f)
@@ -297,7 +281,7 @@ namespace Lormebex.Printing
 			{
 				RectangleF r = new RectangleF(left + it.Bounds.X, top + it.Bounds.Y, it.Bounds.Width, it.Bounds.Height);
 				if (it.Text != null)
-					g.DrawString(it.Text, InUnits(it.Font), Brushes.Black, r.X, r.Y, format);
+					g.DrawString(it.Text, it.Font, Brushes.Black, r.X, r.Y, format);
 				else if (it.Draw != null)
 					it.Draw(g, r);
 				else if (it.ImagePath != null)
