@@ -2233,7 +2233,7 @@ namespace Lormebex.EKGPlodu
 				double a1 = GetDouble(V_ZAST3_KEY);
 				if (a1 != 0)
 				{
-					render.Write("prędkość " + a1 + "cm/s, gradient:" + Math.Round(4 * a1 * a1, 2));
+					render.Write("prędkość " + a1 + "cm/s, gradient:" + Math.Round(4 * (a1 / 100) * (a1 / 100), 2));
 				}
 			}
 			render.Write(". ");
@@ -2252,7 +2252,7 @@ namespace Lormebex.EKGPlodu
 				double a1 = GetDouble(V_ZAST2_KEY);
 				if (a1 != 0)
 				{
-					render.Write("prędkość " + a1 + "cm/s, gradient:" + Math.Round(4 * a1 * a1, 2));
+					render.Write("prędkość " + a1 + "cm/s, gradient:" + Math.Round(4 * (a1 / 100) * (a1 / 100), 2));
 				}
 			}
 

@@ -234,7 +234,18 @@ public class ExamFormTests : IDisposable
 		((CheckBox)c.PageSchematSerca.panel3.Controls[0]).Checked = true;
 		a.GetData();
 		Assert.True(File.Exists(path));
-		Assert.Contains("[IMG]", Text(a.Data.FillRender(new Render(650, 1000))));
+		Render r = a.Data.FillRender(new Render(650, 1000));
+		Render.Item image = null;
+		Render.Item signed = null;
+		for (int p = 0; p < r.PageCount; p++)
+			foreach (Render.Item it in r.Items(p))
+				if (it.ImagePath != null)
+					image = it;
+				else if (image != null && it.Text != null && it.Text.StartsWith("wykonał"))
+					signed = it;
+		// sized even where the file has no resolution, and the report goes on after it
+		Assert.True(image.Bounds.Width > 0 && image.Bounds.Width <= r.Width && image.Bounds.Height > 0 && image.Bounds.Height <= r.Height);
+		Assert.True(signed.Bounds.Y >= 0 && signed.Bounds.Y < r.Height);
 
 		c.PageSchematSerca.pictureBox1.Image = null;
 		a.SetProperty("serce", 1);

@@ -116,13 +116,15 @@ public class Page4Page6Tests
 			PlodDataModule.PUNKTY_RADIO4, PlodDataModule.PUNKTY_RADIO5,
 			PlodDataModule.V_ZAST3_KEY, PlodDataModule.VR_ZAST3_KEY, PlodDataModule.V_ZAST2_KEY, PlodDataModule.VR_ZAST2_KEY },
 			new object[] { "serce czterojamowe", 2, "a", 2, "b", 2, "c", 2, "d", "e", 2, "f", 2, "g", 5,
-			2, 4, 2 + 4 + 16 + 64 + 512, 4, 8, 1.5, 2, 0.8, 2 });
+			2, 4, 2 + 4 + 16 + 64 + 512, 4, 8, 120.0, 2, 80.0, 2 });
 
 		string s = ReportText.Of(d.FillRender(new Render(100000, 100000)));
 		Assert.Contains("liczba punktów: 5 - HA/CA 0,35-0,50; pulsacja w żyle pępowinowej; czynność serca: "
 			+ "frakcja skracania prawej komory > 0,28, frakcja skracania lewej komory > 0,28, "
 			+ "holosystoliczna niedomykalność trójdzielna, dP/dt niedomykalności trójdzielnej < 400 mmHg/s, "
 			+ "jednofazowe napełnianie; odwrócony przepływ końcoworozkurczowy w tętnicy pępowinowej; płyn w osierdziu. ", s);
+		// the simplified Bernoulli gradient in mmHg, the velocity typed in cm/s
+		Assert.Contains("trójdzielna: obecna fala zwrotna: prędkość 120cm/s, gradient:5.76. Zastawka dwudzielna: obecna fala zwrotna: prędkość 80cm/s, gradient:2.56. ", s);
 	}
 
 	[Fact]

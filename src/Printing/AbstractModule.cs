@@ -1,10 +1,8 @@
 /*
  * A form module: the control that shows the form's pages and the data module they fill. GetData
- * and SetData move the data between them (the form's module says how); properties set by name
- * are kept for the module to read.
+ * and SetData move the data between them (the form's module says how).
  */
 using System;
-using System.Collections;
 using System.Windows.Forms;
 
 namespace Lormebex.Printing
@@ -13,7 +11,6 @@ namespace Lormebex.Printing
 	{
 		protected Control control;
 		protected AbstractDataModule data;
-		private Hashtable properties = new Hashtable();
 
 		public AbstractModule()
 		{
@@ -45,7 +42,6 @@ namespace Lormebex.Printing
 
 		public virtual void SetProperty(string propName, object val)
 		{
-			properties[propName] = val;
 		}
 
 		public virtual void Dispose(bool disposing)

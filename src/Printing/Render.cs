@@ -246,8 +246,9 @@ namespace Lormebex.Printing
 			float h;
 			using (Image img = Image.FromFile(path))
 			{
-				w = img.Width * 100F / img.HorizontalResolution;
-				h = img.Height * 100F / img.VerticalResolution;
+				// Mono reads no resolution from some files (0): those are taken at the screen's 96 dpi.
+				w = img.Width * 100F / (img.HorizontalResolution > 0 ? img.HorizontalResolution : 96F);
+				h = img.Height * 100F / (img.VerticalResolution > 0 ? img.VerticalResolution : 96F);
 			}
 			float scale = Math.Min(1F, Math.Min(width / w, height / h));
 			w *= scale;

@@ -14,10 +14,6 @@ namespace Lormebex.Wykresy
 {
 	public class Wykres
 	{
-		// The size the chart is made for: pixels on the screen, fractions of the page in print
-		// (0.5 x 0.25). Draw itself always fits the rectangle it is given.
-		protected double width;
-		protected double height;
 		protected bool druk;
 
 		protected string tytul = "";
@@ -40,8 +36,6 @@ namespace Lormebex.Wykresy
 
 		public Wykres(double width, double height)
 		{
-			this.width = width;
-			this.height = height;
 		}
 
 		/// <summary>
