@@ -330,7 +330,11 @@ namespace Lormebex
 
 		private void menuPodglad_Click(object sender, System.EventArgs e)
 		{
+			// Mono's preview keeps its own print controller on the document: Drukuj would only
+			// preview again, so the document's own controller is put back.
+			PrintController controller = printDocument.PrintController;
 			printPreviewDialog.ShowDialog(this);
+			printDocument.PrintController = controller;
 		}
 
 		private void menuDrukuj_Click(object sender, System.EventArgs e)
