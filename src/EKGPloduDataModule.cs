@@ -850,7 +850,7 @@ namespace Lormebex.EKGPlodu
 				{
 					try
 					{
-						Image.FromFile(scPath);
+						Image.FromFile(scPath).Dispose();
 						render.NewLine();
 						render.ImageDraw(scPath);
 						render.NewLine();
