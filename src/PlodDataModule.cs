@@ -1425,13 +1425,13 @@ namespace Lormebex.EKGPlodu
 			{
 				i = GetInt(GA_IOD_CHECK);
 				render.Write("Odległości między oczodołami: ");
-				double a1 = GetDouble(IOD_KEY);
-				if (a1 > 0)
+				double odleglosc = GetDouble(IOD_KEY);
+				if (odleglosc > 0)
 				{
 					ArrayList b =
 						FunHelp.
-							ObliczIOD(a1);
-					render.Write("IOD = " + a1);
+							ObliczIOD(odleglosc);
+					render.Write("IOD = " + odleglosc);
 					for (int j = (b.Count - 1); j >= 0; j--)
 					{
 						if ((i | Convert.ToInt32(Math.Pow(2, j))) == i)
@@ -1449,13 +1449,13 @@ namespace Lormebex.EKGPlodu
 				}
 				a = "";
 				i = GetInt(GA_OBD_CHECK);
-				a1 = GetDouble(OOD_KEY);
-				if (a1 != 0)
+				odleglosc = GetDouble(OOD_KEY);
+				if (odleglosc != 0)
 				{
 					ArrayList b =
 						FunHelp.
-							ObliczOBD(a1);
-					render.Write("OOD = " + a1);
+							ObliczOBD(odleglosc);
+					render.Write("OOD = " + odleglosc);
 					for (int j = (b.Count - 1); j >= 0; j--)
 					{
 						if ((i | Convert.ToInt32(Math.Pow(2, j))) == i)
@@ -1481,46 +1481,46 @@ namespace Lormebex.EKGPlodu
 				render.Write(". ");
 			}
 			render.Write("Przypuszczalna masa płodu: ");
-			string g = "";
+			string masa = "";
 			i = GetInt(MASA_RODZAJ_KEY);
 			if ((i | 1) == i)
 			{
-				g = g + ("(Shepard) " + GetString(MASA_SHEPARD_KEY) + "\u00A0g");
+				masa = masa + ("(Shepard) " + GetString(MASA_SHEPARD_KEY) + "\u00A0g");
 			}
 			if ((i | 2) == i)
 			{
-				if (!Empty(g))
+				if (!Empty(masa))
 				{
-					g += ", ";
+					masa += ", ";
 				}
-				g = g + ("(Campbell) " + GetString(MASA_CAMPBELL_KEY) +
+				masa = masa + ("(Campbell) " + GetString(MASA_CAMPBELL_KEY) +
 						 "\u00A0g");
 			}
 			if ((i | 4) == i)
 			{
-				if (!Empty(g))
+				if (!Empty(masa))
 				{
-					g += ", ";
+					masa += ", ";
 				}
-				g = g + ("(Hadlock 1) " + GetString(MASA_HADLOCK1_KEY) + "\u00A0g");
+				masa = masa + ("(Hadlock 1) " + GetString(MASA_HADLOCK1_KEY) + "\u00A0g");
 			}
 			if ((i | 8) == i)
 			{
-				if (!Empty(g))
+				if (!Empty(masa))
 				{
-					g += ", ";
+					masa += ", ";
 				}
-				g = g + ("(Hadlock 2) " + GetString(MASA_HADLOCK2_KEY) + "\u00A0g");
+				masa = masa + ("(Hadlock 2) " + GetString(MASA_HADLOCK2_KEY) + "\u00A0g");
 			}
 			if ((i | 16) == i)
 			{
-				if (!Empty(g))
+				if (!Empty(masa))
 				{
-					g += ", ";
+					masa += ", ";
 				}
-				g = g + ("(Hadlock 3) " + GetString(MASA_HADLOCK3_KEY) + "\u00A0g");
+				masa = masa + ("(Hadlock 3) " + GetString(MASA_HADLOCK3_KEY) + "\u00A0g");
 			}
-			render.Write(g);
+			render.Write(masa);
 			render.Font(Render.DefaultFont);
 			render.NewLine();
 
@@ -1650,22 +1650,22 @@ namespace Lormebex.EKGPlodu
 
 			if (GetBool(FALD_ENABLED))
 			{
-				double a1 = GetDouble(FALD_KEY);
-				string a2 = parent.GetString(CiazaDataModule.
-					WIEK_CIAZOWY_KEY).ToString();
-				int a3 = 0;
-				if (a2.IndexOf(" + ") >= 0)
+				double fald = GetDouble(FALD_KEY);
+				string wiekCiazowy = parent.GetString(CiazaDataModule.
+					WIEK_CIAZOWY_KEY);
+				int tydzienCiazy = 0;
+				if (wiekCiazowy.IndexOf(" + ") >= 0)
 				{
-					a2 = a2.Substring(0, a2.IndexOf(" + "));
-					a3 = int.Parse(a2);
+					wiekCiazowy = wiekCiazowy.Substring(0, wiekCiazowy.IndexOf(" + "));
+					tydzienCiazy = int.Parse(wiekCiazowy);
 				}
 
 				render.Write("Szerokość fałdu karku: ");
-				if ((a3 >= 20 && a1 > 6.0) || (a3 >= 18 && a3 < 20 && a1 > 5.0))
+				if ((tydzienCiazy >= 20 && fald > 6.0) || (tydzienCiazy >= 18 && tydzienCiazy < 20 && fald > 5.0))
 				{
 					render.Font(Render.DefaultUnderlineFont);
 				}
-				render.Write(a1.ToString(CultureInfo.InvariantCulture));
+				render.Write(fald.ToString(CultureInfo.InvariantCulture));
 				render.Write("\u00A0mm");
 				render.Font(Render.DefaultFont);
 				render.Write(". ");
@@ -2108,36 +2108,36 @@ namespace Lormebex.EKGPlodu
 			render.Write(GetDouble(ASP_KEY).ToString(INV) + " u/min");
 			render.Write(". ");
 			i = GetInt(ASP_RODZAJ_KEY);
-			string b1 = "";
+			string miarowosc = "";
 			if ((i | 1) == i)
 			{
-				b1 = "miarowa " + GetString(MIAROWA_KEY);
+				miarowosc = "miarowa " + GetString(MIAROWA_KEY);
 				i &= ~1;
 			}
 			if ((i | 2) == i)
 			{
-				if (b1 != "")
+				if (miarowosc != "")
 				{
-					b1 += ", ";
+					miarowosc += ", ";
 				}
-				b1 = b1 + ("niemiarowa " + GetString(NIEMIAROWA_KEY));
+				miarowosc = miarowosc + ("niemiarowa " + GetString(NIEMIAROWA_KEY));
 				i &= ~2;
 			}
-			string b2 = Strings.GetCombination(i,
+			string opisRytmu = Strings.GetCombination(i,
 														  Strings.EKGPlodu.LK_ASP);
-			if (b1 != "")
+			if (miarowosc != "")
 			{
-				if (!Equals(b2, ""))
+				if (!Equals(opisRytmu, ""))
 				{
-					b2 = b1 + ", " + b2;
+					opisRytmu = miarowosc + ", " + opisRytmu;
 				}
 				else
 				{
-					b2 = b1;
+					opisRytmu = miarowosc;
 				}
 			}
-			if(!Empty(b2)){
-				render.Write(b2);
+			if(!Empty(opisRytmu)){
+				render.Write(opisRytmu);
 				render.Write(". ");
 			}
 			if (!EmptyVal(ASP_KOMENT_KEY))
@@ -2230,10 +2230,10 @@ namespace Lormebex.EKGPlodu
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("obecna fala zwrotna: ");
 				render.Font(Render.DefaultFont);
-				double a1 = GetDouble(V_ZAST3_KEY);
-				if (a1 != 0)
+				double predkosc = GetDouble(V_ZAST3_KEY);
+				if (predkosc != 0)
 				{
-					render.Write("prędkość " + a1 + "cm/s, gradient:" + Math.Round(4 * (a1 / 100) * (a1 / 100), 2));
+					render.Write("prędkość " + predkosc + "cm/s, gradient:" + Math.Round(4 * (predkosc / 100) * (predkosc / 100), 2));
 				}
 			}
 			render.Write(". ");
@@ -2249,10 +2249,10 @@ namespace Lormebex.EKGPlodu
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("obecna fala zwrotna: ");
 				render.Font(Render.DefaultFont);
-				double a1 = GetDouble(V_ZAST2_KEY);
-				if (a1 != 0)
+				double predkosc = GetDouble(V_ZAST2_KEY);
+				if (predkosc != 0)
 				{
-					render.Write("prędkość " + a1 + "cm/s, gradient:" + Math.Round(4 * (a1 / 100) * (a1 / 100), 2));
+					render.Write("prędkość " + predkosc + "cm/s, gradient:" + Math.Round(4 * (predkosc / 100) * (predkosc / 100), 2));
 				}
 			}
 
@@ -2337,30 +2337,30 @@ namespace Lormebex.EKGPlodu
 			render.Write("liczba punktów: ");
 			render.Write(GetInt(PUNKTY_KEY).ToString());
 			render.Write(" - ");
-			string b3 =
+			string opis =
 			Strings.GetCombination(
 				GetInt(PUNKTY_RADIO1), Strings.Piersi.HUHTA1);
-			render.Write(b3);
+			render.Write(opis);
 			render.Write("; ");
-			b3 =
+			opis =
 				Strings.GetCombination(
 					GetInt(PUNKTY_RADIO2), Strings.Piersi.HUHTA2);
-			render.Write(b3);
+			render.Write(opis);
 			render.Write("; czynność serca: ");
-			b3 =
+			opis =
 				Strings.GetCombination(
 					GetInt(PUNKTY_RADIO3), Strings.Piersi.HUHTA3);
-			render.Write(b3);
+			render.Write(opis);
 			render.Write("; ");
-			b3 =
+			opis =
 				Strings.GetCombination(
 					GetInt(PUNKTY_RADIO4), Strings.Piersi.HUHTA4);
-			render.Write(b3);
+			render.Write(opis);
 			render.Write("; ");
-			b3 =
+			opis =
 				Strings.GetCombination(
 					GetInt(PUNKTY_RADIO5), Strings.Piersi.HUHTA5);
-			render.Write(b3);
+			render.Write(opis);
 			render.Write(". ");
 			if (!EmptyAll(DIAGNOZA_KEY,
 						  DIAGNOZA_WADA_KEY))
@@ -2405,24 +2405,24 @@ namespace Lormebex.EKGPlodu
 												  DIAGNOZA) + ": ");
 						int j =
 							GetInt(PRAWIDLOWA_ANATOMIA_KEY);
-						string a1 = "";
+						string niedomykalnosc = "";
 						if (j == (j | 1))
 						{
-							a1 = GetString(NIEDOMYKALNOSC_KEY);
+							niedomykalnosc = GetString(NIEDOMYKALNOSC_KEY);
 							j &= (~1);
 						}
-						b3 =
+						opis =
 							Strings.GetCombination(j,
 														   Strings.EKGPlodu.ANATOMIA);
-						if (a1 != "")
+						if (niedomykalnosc != "")
 						{
-							if (b3 != "")
+							if (opis != "")
 							{
-								b3 += ", ";
+								opis += ", ";
 							}
-							b3 = b3 + ("niedomykalność zastawki " + a1);
+							opis = opis + ("niedomykalność zastawki " + niedomykalnosc);
 						}
-						render.Write(" " + b3);
+						render.Write(" " + opis);
 						render.Write(". ");
 					}
 					if (i == (i | 8))
@@ -2433,24 +2433,24 @@ namespace Lormebex.EKGPlodu
 												  DIAGNOZA) + ": ");
 						int j =
 							GetInt(ZABURZENIA_KEY);
-						string a1 = "";
+						string inneZaburzenia = "";
 						if (j == (j | 2048))
 						{
-							a1 = GetString(INNE_ZABURZENIA_KEY);
+							inneZaburzenia = GetString(INNE_ZABURZENIA_KEY);
 							j &= (~2048);
 						}
-						b3 =
+						opis =
 							Strings.GetCombination(j,
 														   Strings.EKGPlodu.ZABURZENIA);
-						if (a1 != "")
+						if (inneZaburzenia != "")
 						{
-							if (b3 != "")
+							if (opis != "")
 							{
-								b3 += ", ";
+								opis += ", ";
 							}
-							b3 += (a1);
+							opis += (inneZaburzenia);
 						}
-						render.Write(" " + b3);
+						render.Write(" " + opis);
 						render.Write(". ");
 					}
 				}
