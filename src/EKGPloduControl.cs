@@ -129,8 +129,8 @@ namespace Lormebex.EKGPlodu
 			data.AdditionalDataToWykres(Page11.WykresFL, id_pacjenta, nr_ciazy, PlodDataModule.FL_KEY, -1);
 
 			// The weight chart passes no value key and uses the selected chart type instead of -1.
-			int i = Page11.GetRodzaj();
-			data.AdditionalDataToWykres(Page11.WykresWaga, id_pacjenta, nr_ciazy, "", i);
+			int rodzajWagi = Page11.GetRodzaj();
+			data.AdditionalDataToWykres(Page11.WykresWaga, id_pacjenta, nr_ciazy, "", rodzajWagi);
 		}
 
 		private void Page1_OnObliczWiek(Lormebex.Ciaza.Page1 page1)
@@ -224,15 +224,15 @@ namespace Lormebex.EKGPlodu
 		private void Page1_NieznanaDataChanged(Lormebex.Ciaza.Page1 page1)
 		{
 			// tylko z takim if`em wykresy sie włączają , w przeciwnym wypadku są blokowane
-			bool Nieznany= !page1.DataNieznana.Checked;
+			bool dataZnana= !page1.DataNieznana.Checked;
 
-			// Nieznany is true when the date is known. When the date is unknown, all six chart
+			// When the date is unknown, all six chart
 			// checkboxes are cleared and the chart page is disabled.
-			if (!Nieznany)
+			if (!dataZnana)
 			{
 				Page11.BPDCheckBox.Checked = Page11.HCCheckBox.Checked= Page11.ACCheckBox.Checked=Page11.FLCheckBox.Checked=Page11.PICheckBox.Checked=Page11.WagaCheckBox.Checked = false;
 			}
-			Page11.Enabled=Nieznany;
+			Page11.Enabled=dataZnana;
 		}
 
 		private void Page1_CiazaNumerChanged(Lormebex.Common.Page1 page1)

@@ -182,8 +182,7 @@ namespace Lormebex.EKGPlodu
 
 						if( ipos!=-1 )
 						{
-							string sb = string.Format("{0:X}", ipos/2 );
-							diagnoza+=sb+" ";
+							diagnoza+=string.Format("{0:X}", ipos/2 )+" ";
 						}
 					}
 				}
@@ -202,8 +201,7 @@ namespace Lormebex.EKGPlodu
 
 						if( ipos!=-1 )
 						{
-							string sb = string.Format("{0:X}", ipos/2 );
-							diagnoza+=sb+" ";
+							diagnoza+=string.Format("{0:X}", ipos/2 )+" ";
 						}
 					}
 				}
@@ -294,8 +292,7 @@ namespace Lormebex.EKGPlodu
 					items.Add(lvi.Text);
 				}
 
-				ArrayList itemsOrg = new ArrayList();
-				itemsOrg = (ArrayList)items.Clone();
+				ArrayList itemsOrg = (ArrayList)items.Clone();
 
 				items.Sort();
             
@@ -336,7 +333,6 @@ namespace Lormebex.EKGPlodu
 					items.Add(lvi.Text);
 				}
 
-				itemsOrg = new ArrayList();
 				itemsOrg = (ArrayList)items.Clone();
 
 				items.Sort();
@@ -664,31 +660,31 @@ namespace Lormebex.EKGPlodu
 
 #region zalecenia
 			i = GetInt ( ZALECENIA_KEY ) ;
-			string	zal0 = "" ;
+			string	dataKontroli = "" ;
 			if ( ( i & 8 ) == 8 ) {
-				zal0 = GetDateTime ( KONTROLA_KEY ) . ToString ( "yyyy/MM/dd" ) ;
+				dataKontroli = GetDateTime ( KONTROLA_KEY ) . ToString ( "yyyy/MM/dd" ) ;
 				i &= ~8 ;
 			}
 
-			string	zal2 = "" ;
+			string	zalZakazenie = "" ;
 			if ( ( i & 16 ) == 16 ) {
-				zal2 = Strings . GetString ( 5 , Strings . EKGPlodu . ZALECENIA ) ;
+				zalZakazenie = Strings . GetString ( 5 , Strings . EKGPlodu . ZALECENIA ) ;
 				int zak = GetInt ( ZAKAZENIE_KEY ) ;
-				zal2 += " "+Strings . GetCombination ( zak , Strings . EKGPlodu . ZAKAZENIE ) ;
+				zalZakazenie += " "+Strings . GetCombination ( zak , Strings . EKGPlodu . ZAKAZENIE ) ;
 				i &= ~16 ;
 			}
 			string	zal = Strings . GetCombination ( i , Strings . EKGPlodu . ZALECENIA ) ;
-			if ( zal0 != "" ) {
+			if ( dataKontroli != "" ) {
 				if ( zal != "" ) {
 					zal += ", " ;
 				}
-				zal += "kontrola echokardiograficzna dnia " + zal0 ;
+				zal += "kontrola echokardiograficzna dnia " + dataKontroli ;
 			}
-			if ( zal2 != "" ) {
+			if ( zalZakazenie != "" ) {
 				if ( zal != "" ) {
 					zal += ", " ;
 				}
-				zal += zal2 ;
+				zal += zalZakazenie ;
 			}
 			if ( ! Empty ( zal ) ) {
 				render.Font(Render.DefaultBoldFont);
@@ -711,15 +707,15 @@ namespace Lormebex.EKGPlodu
 			DataList plodyList = (DataList)data[PLODY_KEY];
 			double om = 0.0 ;
 			DateTime	dataBadania = (DateTime)((AbstractDataModule)this[MainDataModule.BADANIE_TAB_KEY])[BadanieDataModule.DATA_BADANIA_KEY];
-			DateTime	da = GetDateTime( Lormebex.Ciaza.CiazaDataModule.OM_KEY);
-			TimeSpan	t = dataBadania - da;
+			DateTime	dataOM = GetDateTime( Lormebex.Ciaza.CiazaDataModule.OM_KEY);
+			TimeSpan	t = dataBadania - dataOM;
 			om = t.Days / 7 + t.Days % 7 / 7.0 ;
 			Wykres wykres = null ;
 			if ( GetBool ( BPD_WYKRES_KEY ) ) {
 				wykres = new BPDWykres ( 0.5 , 0.25 ) ;
 				plodyList.SetWykres ( wykres , om , PlodDataModule.BPD_KEY, "Płód") ;
 			    DaneOsoboweDataModule dan = (DaneOsoboweDataModule)this[MainDataModule.DANE_OSOBOWE_KEY];
-				int numerCiazy = (int)(object)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
+				int numerCiazy = (int)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
 				AdditionalDataToWykres(wykres,dan.ID,numerCiazy, PlodDataModule.BPD_KEY,-1) ;
 				wykres.Druk ( ) ;
 				wykresy.Add ( wykres ) ;
@@ -728,7 +724,7 @@ namespace Lormebex.EKGPlodu
 				wykres = new ACWykres ( 0.5 , 0.25 ) ;
 				plodyList.SetWykres ( wykres , om  , PlodDataModule.AC_KEY, "Płód") ;
 				DaneOsoboweDataModule dan = (DaneOsoboweDataModule)this[MainDataModule.DANE_OSOBOWE_KEY];
-				int numerCiazy = (int)(object)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
+				int numerCiazy = (int)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
 				AdditionalDataToWykres(wykres,dan.ID,numerCiazy, PlodDataModule.AC_KEY,-1) ;
 				wykres.Druk ( ) ;
 				wykresy.Add ( wykres ) ;
@@ -737,7 +733,7 @@ namespace Lormebex.EKGPlodu
 				wykres = new HCWykres ( 0.5 , 0.25 ) ;
 				plodyList.SetWykres ( wykres , om , PlodDataModule.HC_KEY,  "Płód") ;
 				DaneOsoboweDataModule dan = (DaneOsoboweDataModule)this[MainDataModule.DANE_OSOBOWE_KEY];
-				int numerCiazy = (int)(object)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
+				int numerCiazy = (int)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
 				AdditionalDataToWykres(wykres,dan.ID,numerCiazy, PlodDataModule.HC_KEY,-1) ;
 				wykres.Druk ( ) ;
 				wykresy.Add ( wykres ) ;
@@ -746,7 +742,7 @@ namespace Lormebex.EKGPlodu
 				wykres = new FLWykres ( 0.5 , 0.25 ) ;
 				plodyList.SetWykres ( wykres , om , PlodDataModule.FL_KEY , "Płód") ;
 				DaneOsoboweDataModule dan = (DaneOsoboweDataModule)this[MainDataModule.DANE_OSOBOWE_KEY];
-				int numerCiazy = (int)(object)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
+				int numerCiazy = (int)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
 				AdditionalDataToWykres(wykres,dan.ID,numerCiazy, PlodDataModule.FL_KEY,-1) ;
 
 				wykres.Druk ( ) ;
@@ -756,7 +752,7 @@ namespace Lormebex.EKGPlodu
 				wykres = new PIWykres ( 0.5 , 0.25 ) ;
 				plodyList.SetWykres ( wykres , om , PlodDataModule.PEPOWINA_PI_KEY, "Płód") ;
 				DaneOsoboweDataModule dan = (DaneOsoboweDataModule)this[MainDataModule.DANE_OSOBOWE_KEY];
-				int numerCiazy = (int)(object)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
+				int numerCiazy = (int)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
 				AdditionalDataToWykres(wykres,dan.ID,numerCiazy, PlodDataModule.PEPOWINA_PI_KEY,-1) ;
 				wykres.Druk ( ) ;
 				wykresy.Add ( wykres ) ;
@@ -802,7 +798,7 @@ namespace Lormebex.EKGPlodu
 
 				plodyList.SetWykres ( wykres , (float)om , sMasa, "Płód") ;
 				DaneOsoboweDataModule dan = (DaneOsoboweDataModule)this[MainDataModule.DANE_OSOBOWE_KEY];
-				int numerCiazy = (int)(object)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
+				int numerCiazy = (int)this[Lormebex.Ciaza.CiazaDataModule.NUMER_CIAZY] ;
 				AdditionalDataToWykres(wykres,dan.ID,numerCiazy, "",iMasa) ;
 				wykres.Druk ( ) ;
 				wykresy.Add ( wykres ) ;
@@ -861,11 +857,11 @@ namespace Lormebex.EKGPlodu
 #endregion
 
 			render = FunHelp.lastPagePrint(render, 
-				(string) GetString(INNEMATERIALY), 
-				(string) GetString(LEKARZEKONS), 
-				(string) GetString(WNIOSKI),
-				(string) GetString(INNE),
-				(string) GetString(LEKARZEKIER));
+				GetString(INNEMATERIALY), 
+				GetString(LEKARZEKONS), 
+				GetString(WNIOSKI),
+				GetString(INNE),
+				GetString(LEKARZEKIER));
 
 			render.NewLine ( ) ;
 			render.Write( "Badanie wykonał: ");
@@ -900,8 +896,8 @@ namespace Lormebex.EKGPlodu
 													pacjentId.ToString(),
 													referenceMdm . Name + ".id"} ;
 
-				string tk2 = referenceMdm . Name + "." + BadanieDataModule.DATA_BADANIA_KEY;
-				ArrayList rows = manager.LoadRows(ttables,names,refKeys,relKeys, tk2);
+				string kolumnaSortowania = referenceMdm . Name + "." + BadanieDataModule.DATA_BADANIA_KEY;
+				ArrayList rows = manager.LoadRows(ttables,names,refKeys,relKeys, kolumnaSortowania);
 
 				ArrayList BPDrows = new ArrayList();
 				ArrayList ACrows = new ArrayList();
@@ -964,9 +960,9 @@ namespace Lormebex.EKGPlodu
 							new String[] { pacId.ToString ( ) } ,
 							"id") ;
 
-						for(int pi=0;pi<plodyRows.Count;pi++)
+						for(int plodIdx=0;plodIdx<plodyRows.Count;plodIdx++)
 						{
-							object[] plodRow = (object[])plodyRows[pi];
+							object[] plodRow = (object[])plodyRows[plodIdx];
 
 							double bpd = (double)plodRow[0];
 							pointsBPD.Add(new PointF((float)om,(float)bpd));
@@ -974,8 +970,8 @@ namespace Lormebex.EKGPlodu
 							pointsHC.Add(new PointF((float)om,(float)hc));
 							double ac = (double)plodRow[2];
 							pointsAC.Add(new PointF((float)om,(float)ac));
-							double pi_ = (double)plodRow[3];
-							pointsPI.Add(new PointF((float)om,(float)pi_));
+							double pi = (double)plodRow[3];
+							pointsPI.Add(new PointF((float)om,(float)pi));
 							double fl = (double)plodRow[4];
 							pointsFL.Add(new PointF((float)om,(float)fl));
 							string str = (string)plodRow[5];
@@ -1012,7 +1008,7 @@ namespace Lormebex.EKGPlodu
 								masa=Double.Parse(str, CultureInfo.InvariantCulture);
 							}
 							catch(Exception e){};
-							pointsC.Add(new PointF((float)om,(float)masa));
+							pointsS.Add(new PointF((float)om,(float)masa));
 
 							str = (string)plodRow[9];
 							masa=0.0;
@@ -1021,7 +1017,7 @@ namespace Lormebex.EKGPlodu
 								masa=Double.Parse(str, CultureInfo.InvariantCulture);
 							}
 							catch(Exception e){};
-							pointsS.Add(new PointF((float)om,(float)masa));
+							pointsC.Add(new PointF((float)om,(float)masa));
 						}
                         
 						ArrayList per = (ArrayList)BPDrows[numerCiazy];
@@ -1066,19 +1062,19 @@ namespace Lormebex.EKGPlodu
 						per.Add(new DictionaryEntry(dataBad,pointsFL));
 
 
-						per = (ArrayList)H1rows[numerCiazy];
-						if(per==null)
-						{
-							per = new ArrayList();
-							H1rows[numerCiazy] = per;
-						}
-						per.Add(new DictionaryEntry(dataBad,pointsH2));
-
 						per = (ArrayList)H2rows[numerCiazy];
 						if(per==null)
 						{
 							per = new ArrayList();
 							H2rows[numerCiazy] = per;
+						}
+						per.Add(new DictionaryEntry(dataBad,pointsH2));
+
+						per = (ArrayList)H1rows[numerCiazy];
+						if(per==null)
+						{
+							per = new ArrayList();
+							H1rows[numerCiazy] = per;
 						}
 						per.Add(new DictionaryEntry(dataBad,pointsH1));
 
@@ -1090,14 +1086,6 @@ namespace Lormebex.EKGPlodu
 						}
 						per.Add(new DictionaryEntry(dataBad,pointsH3));
 
-						per = (ArrayList)SHrows[numerCiazy];
-						if(per==null)
-						{
-							per = new ArrayList();
-							SHrows[numerCiazy] = per;
-						}
-						per.Add(new DictionaryEntry(dataBad,pointsS));
-
 						per = (ArrayList)CBrows[numerCiazy];
 						if(per==null)
 						{
@@ -1105,6 +1093,14 @@ namespace Lormebex.EKGPlodu
 							CBrows[numerCiazy] = per;
 						}
 						per.Add(new DictionaryEntry(dataBad,pointsC));
+
+						per = (ArrayList)SHrows[numerCiazy];
+						if(per==null)
+						{
+							per = new ArrayList();
+							SHrows[numerCiazy] = per;
+						}
+						per.Add(new DictionaryEntry(dataBad,pointsS));
 					}
 				}
 				extraPointsBPD=BPDrows;
@@ -1112,10 +1108,10 @@ namespace Lormebex.EKGPlodu
 				extraPointsHC=HCrows;
 				extraPointsPI=PIrows;
 				extraPointsFL=FLrows;
-				extraPointsShepard=CBrows;
-				extraPointsCampbell=SHrows;
-				extraPointsHadlock1=H2rows;
-				extraPointsHadlock2=H1rows;
+				extraPointsShepard=SHrows;
+				extraPointsCampbell=CBrows;
+				extraPointsHadlock1=H1rows;
+				extraPointsHadlock2=H2rows;
 				extraPointsHadlock3=H3rows;
 			}
 		}

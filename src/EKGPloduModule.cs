@@ -46,16 +46,16 @@ namespace Lormebex.EKGPlodu
 			DateTime om = (DateTime) data[CiazaDataModule.OM_KEY];
 
 			// This week from Page1 is the x coordinate for every chart point drawn below.
-			double tydzen2 = c.Page1.Weeks;
+			double tydzien = c.Page1.Weeks;
 
 			DataList plody = (DataList) data[EKGPloduDataModule.PLODY_KEY];
 
 			// Each SetWykres call plots the value stored under the given key for every fetus in
 			// the list.
-			plody.SetWykres( c.Page11.WykresBPD, tydzen2, PlodDataModule.BPD_KEY, "Płód" );
-			plody.SetWykres( c.Page11.WykresAC,  tydzen2, PlodDataModule.AC_KEY,  "Płód" );
-			plody.SetWykres( c.Page11.WykresHC,  tydzen2, PlodDataModule.HC_KEY,  "Płód" );
-			plody.SetWykres( c.Page11.WykresFL,  tydzen2, PlodDataModule.FL_KEY,  "Płód" );
+			plody.SetWykres( c.Page11.WykresBPD, tydzien, PlodDataModule.BPD_KEY, "Płód" );
+			plody.SetWykres( c.Page11.WykresAC,  tydzien, PlodDataModule.AC_KEY,  "Płód" );
+			plody.SetWykres( c.Page11.WykresHC,  tydzien, PlodDataModule.HC_KEY,  "Płód" );
+			plody.SetWykres( c.Page11.WykresFL,  tydzien, PlodDataModule.FL_KEY,  "Płód" );
 
 			// Wyczyszczenie wykresów doplerowskich
 			c.Page11.WykresPI.    ClearPoints();
@@ -92,17 +92,17 @@ namespace Lormebex.EKGPlodu
 			else if ( rodzaj == 5 )
 				rodzaj_masy = PlodDataModule.MASA_HADLOCK3_KEY;
 
-			plody.SetWykres( c.Page11.WykresWaga, (float) tydzen2, rodzaj_masy, "Płód" );
+			plody.SetWykres( c.Page11.WykresWaga, (float) tydzien, rodzaj_masy, "Płód" );
 
-			plody.SetWykres( c.Page11.WykresPI, tydzen2, PlodDataModule.PEPOWINA_PI_KEY, "Płód" );
+			plody.SetWykres( c.Page11.WykresPI, tydzien, PlodDataModule.PEPOWINA_PI_KEY, "Płód" );
 
 			// Wpisanie pojedynczego punktu dla wyników dopplera tętnic
-			c.Page11.WykresPIR.InsertPoint( new System.Drawing.PointF( (float) tydzen2,  (float) (double) c.data[EKGPloduDataModule.TETNICA_PI] ), "", 0 );
+			c.Page11.WykresPIR.InsertPoint( new System.Drawing.PointF( (float) tydzien,  (float) (double) c.data[EKGPloduDataModule.TETNICA_PI] ), "", 0 );
 			// The artery charts get one point at the current week, read from the control's own
 			// data rather than per fetus; the unboxing needs a stored double.
-			c.Page11.WykresPIL.InsertPoint( new System.Drawing.PointF( (float) tydzen2,  (float) (double) c.data[EKGPloduDataModule.TETNICA_LEWA_PI] ), "", 0 );
+			c.Page11.WykresPIL.InsertPoint( new System.Drawing.PointF( (float) tydzien,  (float) (double) c.data[EKGPloduDataModule.TETNICA_LEWA_PI] ), "", 0 );
 
-			plody.SetWykres( c.Page11.WykresPISR, tydzen2, PlodDataModule.SRODKOWA_PI_KEY, "Płód" );
+			plody.SetWykres( c.Page11.WykresPISR, tydzien, PlodDataModule.SRODKOWA_PI_KEY, "Płód" );
 		}
 
 		public override string ToString()
