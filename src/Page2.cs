@@ -286,7 +286,7 @@ namespace Lormebex.EKGPlodu
 
 		/// <summary>
 		/// Ratios, head index, expected FL and HL, the weights and the mean age from the
-		/// measurements (BIOMETRIA.md); not while stored values are being shown.
+		/// measurements; not while stored values are being shown.
 		/// HL, OBD, IOD and the ticks of the GA panels change only the mean age (PrzeliczWiek).
 		/// </summary>
 		private void Przelicz()

@@ -2464,8 +2464,7 @@ namespace Lormebex.EKGPlodu
 		{
 			Snijders.Text = Common.Przelicznik.Przelicz(TCDSzerokosc.Text,Common.Czynnik.TCD,Common.Autor.Snijders);
 
-			ArrayList text = FunHelp.ObliczTCD(TCDSzerokosc.DoubleValue);
-			FunHelp.textChanged(paneltcd,text,null);
+			FunHelp.textChanged(paneltcd,FunHelp.ObliczTCD(TCDSzerokosc.DoubleValue),null);
 
 		}
 

@@ -30,14 +30,14 @@ namespace Lormebex.Common
 			if (value == null || !Double.TryParse(value.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out d) || d <= 0)
 				return "";
 			// No Snijders TCD chart is at hand: the mean-TCD size equation of INTERGROWTH-21st
-			// stands in for it (BIOMETRIA.md).
-			return FunHelp.WiekTekst(FunHelp.Odwroc(new FunHelp.Rownanie(TCDSnijders), d));
+			// stands in for it.
+			return FunHelp.WiekTekst(FunHelp.Odwroc(new FunHelp.Rownanie(TCDIntergrowth), d));
 		}
 
 		/// <summary>
 		/// TCD (mm) at gestational age ga (weeks).
 		/// </summary>
-		private static double TCDSnijders(double ga)
+		private static double TCDIntergrowth(double ga)
 		{
 			double g = ga / 10.0;
 			return -13.10907 + 20.8941 * Math.Sqrt(g) + 0.5035914 * g * g * g;
